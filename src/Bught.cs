@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class Bught : MonoBehaviour
+{
+	public GUITexture ButtonTexture;
+	public Texture DonateTexture,NoDonateTexture;
+	public bool Donate;
+	public float timer;
+	public void Update ()
+	{
+		if (Donate)
+		ButtonTexture.texture= DonateTexture;
+		if (!Donate)
+		ButtonTexture.texture= NoDonateTexture;	
+		Animator c = (Animator) GetComponent("Animator");
+		// At exactly zero both branches run, and ON ends up false.
+		if (timer>=0)
+		{
+			timer-=Time.deltaTime;
+			c.SetBool("ON",true);
+		}
+		if (timer<=0){
+			c.SetBool("ON",false);
+		}
+	}
+}
