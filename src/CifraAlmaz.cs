@@ -18,7 +18,7 @@ public class CifraAlmaz : MonoBehaviour
 			Glob glo=null;
 		glo =(Glob) gl.GetComponent(typeof(Glob));
 			
-		Almaz=glo.DiamondCount;
+		Almaz=glo.Almazs;
 		
 		
 		

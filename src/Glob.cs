@@ -8,18 +8,18 @@ public class Glob : MonoBehaviour
 	public long many;
 	public GUITexture VolumeTexture;
 	public Texture[] VolumeTexturs;
-	public int DiamondCount;
+	public int Almazs;
 	public object UnusedPayload;
 	public Glob ()
 	{
 		many=1;
-		DiamondCount=10;
+		Almazs=10;
 	}
 	
 	public void Start ()
 	{
 		
-		DiamondCount=(int)long.Parse(PlayerPrefs.GetString("Almazs"));//загрузка
+		Almazs=(int)long.Parse(PlayerPrefs.GetString("Almazs"));//загрузка
 	}
 	public void Update ()
 	{
@@ -35,14 +35,14 @@ public class Glob : MonoBehaviour
 			AudioListener.pause=true;
 		}
 		
-		PlayerPrefs.SetString("Almazs",DiamondCount.ToString()); //Сохранение
+		PlayerPrefs.SetString("Almazs",Almazs.ToString()); //Сохранение
 		PlayerPrefs.SetString("Many",many.ToString()); //Сохранение
 		
 		// buyrubins is a hand-off through prefs. It is added once and then reset to 0. The new
 		// total is saved on the next frame.
 		if (PlayerPrefs.GetInt("buyrubins")>0)	
 		{
-		DiamondCount+=PlayerPrefs.GetInt("buyrubins");
+		Almazs+=PlayerPrefs.GetInt("buyrubins");
 		PlayerPrefs.SetInt("buyrubins",0);
 		}
 	}
