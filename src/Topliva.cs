@@ -63,7 +63,7 @@ public class Topliva : MonoBehaviour
 		PlayerPrefs.SetString("RashodTopliva",RashodTopliva.ToString());
 		PlayerPrefs.SetString("Toplivo",Toplivo.ToString());
 		
-		notifikat.text=hvatit.ToString();
+		notifikat.text=PlayerPrefs.GetInt("hvatit").ToString();
 	}
 	public void Start ()
 	{
