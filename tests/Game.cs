@@ -9,10 +9,10 @@ using Xunit;
 /// <summary>A new game on the example's scene, and the host's part that the tests drive.</summary>
 public static class Game
 {
-	/// <summary>A first launch: nothing saved, the example's objects, one frame run.</summary>
-	public static Scene Start ()
+	/// <summary>A launch on the example's objects, with one frame run: a first launch unless keepSaved.</summary>
+	public static Scene Start (bool keepSaved = false)
 	{
-		PlayerPrefs.DeleteAll();
+		if (!keepSaved) PlayerPrefs.DeleteAll();
 		Application.quitRequested = false;
 		Option.Options = false;
 		EXIT.exit = false;
@@ -21,6 +21,12 @@ public static class Game
 		scene.InSecond.InSeconTeh = 0;
 		Engine.Frame();
 		return scene;
+	}
+
+	/// <summary>The time saved by a game that closed that many seconds ago.</summary>
+	public static void SaveTime (long secondsAgo)
+	{
+		PlayerPrefs.SetString("Time", (System.DateTime.Now.Ticks / 10000000 - secondsAgo).ToString());
 	}
 
 	public static void Seconds (float seconds)
@@ -35,6 +41,101 @@ public static class Game
 
 	/// <summary>A component on an object of its own, that a scene would have.</summary>
 	public static T Part<T> (string name = "part") where T : Component, new() { return Scene.Part<T>(name); }
+
+	/// <summary>A store item at that price, in a list that it scrolls, as the scene lays it out.</summary>
+	public static Vkladka Item (string price)
+	{
+		Vkladka item = Part<Vkladka>("item");
+		item.gameObject.AddComponent<Animator>();
+		item.gameObject.AddComponent<AudioSource>();
+		item.Stoittext = Part<GUIText>();
+		item.LVLText = Part<GUIText>();
+		item.Stoit = price;
+		item.Price = "5";
+		item.Topliv = "1";
+		item.SaveLVL = "item LVL";
+		item.SaveCena = "item cena";
+		item.Zvukp = new AudioClip();
+		item.Zvuko = new AudioClip();
+		item.overh = -1;
+		item.oniz = 1;
+		Ogranichitel list = Part<Ogranichitel>("list");
+		list.LimitedObject = list.gameObject;
+		list.verh = -1;
+		list.niz = 1;
+		item.MovedObject = list.gameObject;
+		return item;
+	}
+
+	/// <summary>A tap on a store item at that pointer height (of 800), held 0.2 s.</summary>
+	public static void Tap (Vkladka item, float y = 200)
+	{
+		Input.mousePosition = new Vector3(100, y, 0);
+		Press(item);
+		Seconds(0.2f);
+		Release(item);
+		Engine.Frame();
+	}
+
+	/// <summary>The tax with its panel, and its PAY and PAYOFF buttons (PAYOFF costs 20 diamonds).</summary>
+	public static Nalog Tax ()
+	{
+		Nalog tax = Part<Nalog>("Nalog");
+		tax.gameObject.AddComponent<Animator>();
+		tax.Fon = new GameObject("Fon");
+		tax.PAY = Part<Cnopka>("PAY").gameObject;
+		tax.PayOff = Part<Cnopka>("PAYOFF").gameObject;
+		tax.Crihka = new GameObject("Crihka");
+		tax.cnimet = Part<GUIText>();
+		tax.procenti = Part<GUIText>();
+		tax.Saveiach = "Nalog time";
+		tax.Saveprosent = "Nalog prosent";
+		tax.randomin = 300;
+		tax.randomax = 600;
+		tax.randominproc = 5;
+		tax.randomaxproc = 10;
+		tax.PAY.GetComponent<Cnopka>().PAY = true;
+		tax.PayOff.GetComponent<Cnopka>().almazcena = 20;
+		foreach (GameObject button in new[] { tax.PAY, tax.PayOff }) button.GetComponent<Cnopka>().Fonik = tax.gameObject;
+		return tax;
+	}
+
+	/// <summary>The fuel shop on the camera, with its labels and buttons.</summary>
+	public static Fuelper FuelShop (Scene scene)
+	{
+		Fuelper shop = scene.Glob.gameObject.AddComponent<Fuelper>();
+		shop.tdeneg = Part<GUIText>();
+		shop.ttopliva = Part<GUIText>();
+		shop.tcena = Part<GUIText>();
+		shop.butp = Part<GUITexture>();
+		shop.butm = Part<GUITexture>();
+		shop.butBUY = Part<GUITexture>();
+		shop.CancelButton = Part<GUITexture>();
+		return shop;
+	}
+
+	public static FuelControlButton FuelButton ()
+	{
+		FuelControlButton button = Part<FuelControlButton>("fuel button");
+		button.gameObject.AddComponent<AudioSource>();
+		button.FuelButtonObject = Part<Animator>().gameObject;
+		return button;
+	}
+
+	/// <summary>The safe, with its icon, count, menu and notice.</summary>
+	public static Safe Safe ()
+	{
+		Safe safe = Part<Safe>("Safe");
+		safe.Sofe = Part<Animator>().gameObject;
+		safe.Icon = Part<GUITexture>();
+		safe.Textscolko = Part<GUIText>();
+		safe.TextursIcon = new Texture();
+		safe.Menuhi = new GameObject("Menuhi");
+		safe.Menuhi.active = false;
+		safe.Yvedomlenie = new GameObject("Yvedomlenie");
+		safe.Yvedomlenie.active = false;
+		return safe;
+	}
 
 	public static Texture[] Textures (int count)
 	{

@@ -65,4 +65,355 @@ public class JobTests
 		Assert.Equal(0.75f, ones.DigitImage.transform.localScale.x);
 		Assert.Equal(ones.DigitImage.transform.position.x - 0.1875f, tens.DigitImage.transform.position.x);
 	}
+
+	[Fact]
+	public void TapSpeed ()
+	{
+		Scene scene = Game.Start();
+		Slitok slitok = scene.Slitok;
+		slitok.MoneyinTouch = 3;
+		slitok.obj.color = new Color(0, 0, 0.81f, 1);
+		Animator shop = slitok.Mag.GetComponent<Animator>();
+		for (int tap = 0; tap < 5; tap++) Game.Click(scene.GoldBar.GetComponent<ClickTarget>());
+		Game.Seconds(1.1f);
+
+		Assert.Equal(5, slitok.TouchSpeed);
+		Assert.Equal(15, slitok.MoneyinSecond);
+		Assert.False(shop.GetBool("OnOf"));
+		Assert.Equal("3", PlayerPrefs.GetString("OnClik"));
+		float blue = slitok.obj.color.b;
+		Engine.Frame();
+		Assert.Equal(blue - 0.005f, slitok.obj.color.b, 4);
+		Assert.Equal(blue, slitok.OverlayImage.color.b);
+		Game.Seconds(1);
+		Assert.Equal(0, slitok.TouchSpeed);
+		Assert.True(shop.GetBool("OnOf"));
+	}
+
+	[Fact]
+	public void IncomePerSecond ()
+	{
+		Scene scene = Game.Start();
+		scene.InSecond.InSeconTeh = 1234;
+		long many = scene.Glob.many;
+		Game.Seconds(1.1f);
+
+		Assert.Equal(1234, scene.InSecond.InSecon);
+		Assert.Equal("1.234 K/S", scene.InSecond.IncomeLabel.text);
+		Assert.Equal(many + 1234, scene.Glob.many);
+		scene.Topliva.Toplivo = 0;
+		scene.Topliva.RashodTopliva = 0;
+		many = scene.Glob.many;
+		Game.Seconds(1.1f);
+		Assert.Equal(0, scene.InSecond.InSecon);
+		Assert.Equal(many, scene.Glob.many);
+	}
+
+	[Fact]
+	public void FuelBurn ()
+	{
+		Scene scene = Game.Start();
+		Topliva topliva = scene.Topliva;
+		Assert.Equal("1000", topliva.notifikat.text);
+		Game.Seconds(1.1f);
+		Assert.Equal(998, topliva.Toplivo);
+		Assert.Equal("998 L", topliva.Top.text);
+		Assert.Equal("998", PlayerPrefs.GetString("Toplivo"));
+
+		topliva.Toplivo = 2500;
+		topliva.RashodTopliva = 2;
+		Game.Seconds(0.1f);
+		Assert.Equal("2 K", topliva.Top.text);
+		Assert.Equal("1250", topliva.notifikat.text);
+		Assert.Equal("2", PlayerPrefs.GetString("RashodTopliva"));
+		Assert.Equal(System.DateTime.Now.Ticks / 10000000, long.Parse(PlayerPrefs.GetString("Time")), 1d);
+
+		topliva.Toplivo = 3;
+		topliva.RashodTopliva = 5;
+		Game.Seconds(1.1f);
+		Assert.Equal(0, topliva.Toplivo);
+	}
+
+	[Fact]
+	public void SavedGameAndOfflineProgress ()
+	{
+		PlayerPrefs.DeleteAll();
+		Game.SaveTime(100);
+		PlayerPrefs.SetString("Toplivo", "1000");
+		PlayerPrefs.SetString("RashodTopliva", "2");
+		PlayerPrefs.SetString("Many", "5000");
+		PlayerPrefs.SetString("InSeconTeh", "3");
+		PlayerPrefs.SetString("Almazs", "42");
+		PlayerPrefs.SetString("OnClik", "7");
+		PlayerPrefs.SetString("item cena", "150");
+		PlayerPrefs.SetInt("item LVL", 1);
+		PlayerPrefs.SetString("SkolkoSafe", "4");
+		PlayerPrefs.SetFloat("Nalog time", 300);
+		PlayerPrefs.SetInt("Nalog prosent", 8);
+		PlayerPrefs.SetInt("Cenatopliva", 450);
+		PlayerPrefs.SetInt("Raznicarime", 1000);
+		Scene scene = new Scene();
+		Vkladka item = Game.Item("100");
+		Safe safe = Game.Safe();
+		Nalog tax = Game.Tax();
+		Fuelper shop = Game.FuelShop(scene);
+		Engine.Frame();
+
+		Assert.InRange(scene.Topliva.Toplivo, 1000 - 2 * 102, 1000 - 2 * 100);
+		Assert.InRange(scene.Glob.many, 5000 + 3 * 100, 5000 + 3 * 102);
+		Assert.Equal(3, scene.InSecond.InSeconTeh);
+		Assert.Equal(42, scene.Glob.Almazs);
+		Assert.Equal(7, scene.Slitok.MoneyinTouch);
+		Assert.Equal(150, item.Cena);
+		Assert.Equal(1, item.LVL);
+		Assert.Equal(4, safe.Scolko);
+		Assert.InRange(tax.timedo, 198, 200);
+		Assert.Equal(8, tax.prosents);
+		Assert.Equal(450, shop.cena);
+		Assert.InRange(shop.Raznicatime, 898, 900);
+	}
+
+	[Fact]
+	public void BuyFuel ()
+	{
+		Scene scene = Game.Start();
+		Fuelper shop = Game.FuelShop(scene);
+		FuelControlButton plus = Game.FuelButton(), minus = Game.FuelButton(), buy = Game.FuelButton(), cancel = Game.FuelButton();
+		plus.Plus = true;
+		minus.Minus = true;
+		buy.BUY = true;
+		cancel.Cancel = true;
+		Engine.Frame();
+
+		Game.Press(plus);
+		Game.Seconds(0.5f);
+		Game.Release(plus);
+		Assert.Equal(0.31f, shop.prosent, 3);
+		Game.Press(minus);
+		Game.Seconds(1);
+		Game.Release(minus);
+		Engine.Frame();
+		Assert.Equal(0, shop.prosent);
+		Assert.False(shop.butm.enabled);
+
+		scene.Glob.many = 2000;
+		shop.prosent = 0.5f;
+		shop.cena = 400;
+		long fuel = scene.Topliva.Toplivo;
+		Game.Click(buy);
+		Engine.Frame();
+		Assert.Equal(1000, scene.Glob.many);
+		Assert.Equal(fuel + 2500, scene.Topliva.Toplivo, 1d);
+		Engine.Frame();
+		Engine.Frame();
+		Assert.Equal("1 K", shop.tdeneg.text);
+		Assert.Equal("2.5 K", shop.ttopliva.text);
+		Game.Click(cancel);
+		Engine.Frame();
+		Assert.Equal(0, shop.prosent);
+
+		shop.Raznicatime = 0;
+		Engine.Frame();
+		Assert.InRange(shop.cena, 320, 599);
+		Assert.InRange(shop.Raznicatime, 899, 1799);
+		Assert.Equal(shop.cena, PlayerPrefs.GetInt("Cenatopliva"));
+		Assert.Equal(shop.cena.ToString(), shop.tcena.text);
+	}
+
+	[Fact]
+	public void DiamondDisplay ()
+	{
+		Scene scene = Game.Start();
+		CifraAlmaz ones = Game.Part<CifraAlmaz>(), hundreds = Game.Part<CifraAlmaz>();
+		foreach (CifraAlmaz digit in new[] { ones, hundreds })
+		{
+			digit.DigitTexture = Game.Part<GUITexture>();
+			digit.texturs = Game.Textures(10);
+			digit.DigitMarker = new GameObject("marker");
+		}
+		ones.number = 1;
+		hundreds.number = 3;
+		scene.Glob.Almazs = 4372;
+		Engine.Frame();
+
+		Assert.Same(ones.texturs[2], ones.DigitTexture.texture);
+		Assert.Same(hundreds.texturs[3], hundreds.DigitTexture.texture);
+		Assert.Equal(0.27f, ones.DigitMarker.transform.position.x);
+		Assert.Equal(0, hundreds.DigitMarker.transform.position.x);
+	}
+
+	[Fact]
+	public void PerTapIncomeDisplay ()
+	{
+		Scene scene = Game.Start();
+		TouchDigits[] slots = new TouchDigits[5];
+		GameObject group = new GameObject("digits");
+		for (int i = 0; i < 5; i++)
+		{
+			slots[i] = Game.Part<TouchDigits>();
+			slots[i].number = i + 1;
+			slots[i].DigitImage = Game.Part<GUITexture>();
+			slots[i].texturs = Game.Textures(14);
+			slots[i].Cifri = group;
+		}
+		scene.Slitok.MoneyinTouch = 2345678;
+		Engine.Frame();
+
+		Assert.Same(slots[0].texturs[2], slots[0].DigitImage.texture);
+		Assert.False(slots[1].DigitImage.enabled);
+		Assert.False(slots[2].DigitImage.enabled);
+		Assert.Same(slots[3].texturs[11], slots[3].DigitImage.texture);
+		Assert.Same(slots[4].texturs[13], slots[4].DigitImage.texture);
+		Assert.Equal(0.445f, group.transform.position.x);
+
+		scene.Slitok.MoneyinTouch = 45;
+		Engine.Frame();
+		Assert.Same(slots[0].texturs[5], slots[0].DigitImage.texture);
+		Assert.Same(slots[1].texturs[4], slots[1].DigitImage.texture);
+		Assert.True(slots[1].DigitImage.enabled);
+		Assert.Equal(0.54f, group.transform.position.x);
+	}
+
+	[Fact]
+	public void StoreUpgrades ()
+	{
+		Scene scene = Game.Start();
+		Vkladka item = Game.Item("100");
+		scene.Glob.many = 200;
+		Engine.Frame();
+
+		Game.Tap(item);
+		Assert.Equal(100, scene.Glob.many);
+		Assert.Equal(1, item.LVL);
+		Assert.Equal(6, scene.Slitok.MoneyinTouch);
+		Assert.Equal(150, item.Cena);
+		Assert.Same(item.Zvukp, item.audio.lastClip);
+		Assert.Equal(1.2f, scene.Bught.timer, 1);
+		Assert.False(scene.Bught.Donate);
+		Engine.Frame();
+		Assert.Equal(1, PlayerPrefs.GetInt("item LVL"));
+		Assert.Equal("150", PlayerPrefs.GetString("item cena"));
+		Assert.Equal("150", item.Stoittext.text);
+		Assert.Equal("1", item.LVLText.text);
+
+		Game.Tap(item);
+		Assert.Equal(100, scene.Glob.many);
+		Assert.Equal(1, item.LVL);
+		Assert.Equal(1.3f, item.AnimNem, 1);
+		Assert.Same(item.Zvuko, item.audio.lastClip);
+	}
+
+	[Fact]
+	public void StoreListScroll ()
+	{
+		Scene scene = Game.Start();
+		Vkladka item = Game.Item("100");
+		Ogranichitel list = item.MovedObject.GetComponent<Ogranichitel>();
+		list.niz = 0.5f;
+		scene.Glob.many = 1000;
+		Engine.Frame();
+
+		Input.mousePosition = new Vector3(100, 200, 0);
+		Game.Press(item);
+		Engine.Frame();
+		Input.mousePosition = new Vector3(100, 280, 0);
+		Game.Seconds(0.2f);
+		Assert.Equal(0.1f, list.transform.position.y, 3);
+		Input.mousePosition = new Vector3(100, 320, 0);
+		Engine.Frame();
+		Game.Release(item);
+		Assert.Equal(1000, scene.Glob.many);
+		Assert.Equal(0, item.LVL);
+		Assert.Equal(0.05f / 3, list.MouseRiznica, 4);
+
+		Engine.Frame();
+		Assert.Equal(0.1f + 0.05f / 3, list.transform.position.y, 3);
+		Game.Seconds(1);
+		Assert.Equal(0.5f, list.transform.position.y);
+		Game.Seconds(1);
+		Assert.Equal(0, list.MouseRiznica);
+	}
+
+	[Fact]
+	public void OneTimeItems ()
+	{
+		Scene scene = Game.Start();
+		Vkladka repair = Game.Item("30");
+		repair.Rem = true;
+		repair.SaveLVL = "Store_Vkladka_2_LVL";
+		OtklNalogiremont hider = Game.Part<OtklNalogiremont>();
+		hider.Nalog = new GameObject("tax");
+		hider.Remo = new GameObject("repair");
+		scene.Glob.Almazs = 50;
+		Engine.Frame();
+
+		Game.Tap(repair);
+		Assert.Equal(20, scene.Glob.Almazs);
+		Assert.Equal(1, repair.LVL);
+		Assert.True(scene.Bught.Donate);
+		Engine.Frame();
+		Assert.False(hider.Remo.active);
+		Assert.True(hider.Nalog.active);
+		Game.Tap(repair);
+		Assert.Equal(20, scene.Glob.Almazs);
+		Assert.Equal(1, repair.LVL);
+	}
+
+	[Fact]
+	public void BuyDiamonds ()
+	{
+		Scene scene = Game.Start();
+		Vkladka item = Game.Item("0");
+		item.Donatik = true;
+		item.DonatikId = "rubins_100";
+		InAppStore store = Game.Part<InAppStore>("store");
+		store.ProductId = "rubins_100";
+		store.Diamonds = 100;
+		int diamonds = scene.Glob.Almazs;
+
+		Game.Tap(item);
+		Engine.Frame();
+		Assert.Equal("false", PlayerPrefs.GetString("rubins_100"));
+		Game.Seconds(1);
+		Assert.Equal(diamonds, scene.Glob.Almazs);
+		Assert.False(scene.Bught.GetComponent<Animator>().GetBool("ON"));
+	}
+
+	[Fact]
+	public void SoundOnAndOff ()
+	{
+		Scene scene = Game.Start();
+		Vkladka volume = Game.Item("0");
+		volume.Volume = true;
+		PlayerPrefs.SetString("Volume", "true");
+		Engine.Frame();
+
+		Game.Tap(volume);
+		Assert.Equal("false", PlayerPrefs.GetString("Volume"));
+		Assert.Same(scene.Glob.VolumeTexturs[1], scene.Glob.VolumeTexture.texture);
+		Assert.True(AudioListener.pause);
+		Game.Tap(volume);
+		Assert.Equal("true", PlayerPrefs.GetString("Volume"));
+		Assert.Same(scene.Glob.VolumeTexturs[0], scene.Glob.VolumeTexture.texture);
+		Assert.False(AudioListener.pause);
+	}
+
+	[Fact]
+	public void PurchaseEffect ()
+	{
+		Scene scene = Game.Start();
+		Bught bught = scene.Bught;
+		Animator effect = bught.GetComponent<Animator>();
+		bught.Donate = true;
+		bught.timer = 1.2f;
+		Engine.Frame();
+
+		Assert.Same(bught.DonateTexture, bught.ButtonTexture.texture);
+		Assert.True(effect.GetBool("ON"));
+		Game.Seconds(1.3f);
+		Assert.False(effect.GetBool("ON"));
+		bught.Donate = false;
+		Engine.Frame();
+		Assert.Same(bught.NoDonateTexture, bught.ButtonTexture.texture);
+	}
 }
