@@ -29,15 +29,25 @@ public static class Game
 		PlayerPrefs.SetString("Time", (System.DateTime.Now.Ticks / 10000000 - secondsAgo).ToString());
 	}
 
-	public static void Seconds (float seconds)
+	public static void Seconds (float seconds) { Frames((int)Math.Round(seconds * 60)); }
+
+	public static void Frames (int count)
 	{
-		for (int frame = 0; frame < seconds * 60; frame++)
+		for (int frame = 0; frame < count; frame++)
 			Engine.Frame();
 	}
 
 	public static void Press (Component component) { component.gameObject.SendMessage("OnMouseDown"); }
 	public static void Release (Component component) { component.gameObject.SendMessage("OnMouseUp"); }
 	public static void Click (Component component) { Engine.Click(component.gameObject); }
+
+	/// <summary>A frame in which the pointer clicks the GUI button drawn with that text.</summary>
+	public static void ClickButton (string text)
+	{
+		Engine.Frame();
+		Rect button = GUI.drawn.Find(drawn => drawn.Value == text).Key;
+		Engine.ClickGUI(new Vector3(button.x + button.width / 2, Screen.height - button.y - button.height / 2, 0));
+	}
 
 	/// <summary>A component on an object of its own, that a scene would have.</summary>
 	public static T Part<T> (string name = "part") where T : Component, new() { return Scene.Part<T>(name); }

@@ -204,8 +204,7 @@ public class JobTests
 		Engine.Frame();
 		Assert.Equal(1000, scene.Glob.many);
 		Assert.Equal(fuel + 2500, scene.Topliva.Toplivo, 1d);
-		Engine.Frame();
-		Engine.Frame();
+		Game.Frames(2);
 		Assert.Equal("1 K", shop.tdeneg.text);
 		Assert.Equal("2.5 K", shop.ttopliva.text);
 		Game.Click(cancel);
@@ -415,5 +414,340 @@ public class JobTests
 		bught.Donate = false;
 		Engine.Frame();
 		Assert.Same(bught.NoDonateTexture, bught.ButtonTexture.texture);
+	}
+
+	[Fact]
+	public void Tax ()
+	{
+		Scene scene = Game.Start();
+		Nalog tax = Game.Tax();
+		tax.prosents = 5;
+		scene.Glob.many = 12345;
+		Engine.Frame();
+
+		Assert.True(tax.PAY.active);
+		Assert.Equal("615", tax.cnimet.text);
+		Assert.Equal("-5", tax.procenti.text);
+		Game.Click(tax.PAY.GetComponent<Cnopka>());
+		Engine.Frame();
+		Assert.Equal(12345 - 615, scene.Glob.many);
+		Assert.InRange(tax.timedo, 299, 599);
+		Assert.InRange(tax.prosents, 5, 9);
+		Engine.Frame();
+		Assert.False(tax.PAY.active);
+		Assert.False(tax.cnimet.active);
+		Assert.Equal(tax.timedo, PlayerPrefs.GetFloat("Nalog time"));
+		Assert.Equal(tax.prosents, PlayerPrefs.GetInt("Nalog prosent"));
+
+		tax.timedo = 0;
+		scene.Glob.Almazs = 25;
+		Engine.Frame();
+		long many = scene.Glob.many;
+		Game.Click(tax.PayOff.GetComponent<Cnopka>());
+		Engine.Frame();
+		Assert.Equal(5, scene.Glob.Almazs);
+		Assert.Equal(many, scene.Glob.many);
+		Assert.InRange(tax.timedo, 299, 599);
+	}
+
+	[Fact]
+	public void Gifts ()
+	{
+		Scene scene = Game.Start();
+		Podarok gift = Game.Part<Podarok>("gift");
+		gift.GiftObject = gift.gameObject;
+		gift.Polychill = Game.Part<GUIText>();
+		gift.Polychi = Game.Part<GUIText>();
+		gift.Nakopi = Game.Part<GUIText>();
+		gift.ZadniyFon = Game.Part<GUITexture>();
+		gift.Fon = Game.Part<GUITexture>();
+		gift.Knopka = Game.Part<GUITexture>();
+		ButZakrit claim = Game.Part<ButZakrit>("claim");
+		claim.gameObject.AddComponent<Animator>();
+		claim.Pod = gift.gameObject;
+		Engine.Frame();
+		Assert.False(gift.Knopka.active);
+
+		scene.Glob.many = 1000;
+		Game.Frames(2);
+		Assert.True(gift.Knopka.active);
+		Assert.Equal("10", gift.Polychill.text);
+		Game.Click(claim);
+		Engine.Frame();
+		Assert.Equal(20, scene.Glob.Almazs);
+		Assert.Equal(500000, gift.Nugnomoney);
+		Game.Frames(2);
+		Assert.Equal(2, PlayerPrefs.GetInt("PodarokId"));
+		Assert.False(gift.Knopka.active);
+	}
+
+	[Fact]
+	public void Safe ()
+	{
+		Scene scene = Game.Start();
+		Safe safe = Game.Safe();
+		ButZakrit close = Game.Part<ButZakrit>();
+		close.gameObject.AddComponent<Animator>();
+		close.SafeZakr = true;
+		close.Pod = safe.Yvedomlenie;
+		VihodSafe exit = Game.Part<VihodSafe>();
+		exit.Sofe = safe.Sofe;
+		Animator animation = safe.Sofe.GetComponent<Animator>();
+		scene.Glob.many = 999999999999999999 + 5;
+		Engine.Frame();
+
+		Assert.Equal(5, scene.Glob.many);
+		Assert.Equal(1, safe.Scolko);
+		Assert.True(animation.GetBool("SafeVkl"));
+		Engine.Frame();
+		Assert.Same(safe.TextursIcon, safe.Icon.texture);
+		Assert.True(safe.Icon.enabled);
+		Assert.True(safe.Yvedomlenie.active);
+		Assert.Equal("1", PlayerPrefs.GetString("SkolkoSafe"));
+		Assert.Equal("1", safe.Textscolko.text);
+		safe.Menuhi.active = true;
+		Engine.Frame();
+		Assert.False(animation.GetBool("SafeVkl"));
+
+		Game.Click(safe);
+		Assert.True(animation.GetBool("Vhod"));
+		Game.Click(exit);
+		Assert.False(animation.GetBool("Vhod"));
+		Game.Click(close);
+		Assert.False(safe.Yvedomlenie.active);
+	}
+
+	/// <summary>Three icons, each with its own panel, that lock each other on a tap.</summary>
+	static T[] Icons<T> () where T : MonoBehaviour, new()
+	{
+		T[] icons = new T[3];
+		GUITexture[] textures = new GUITexture[3];
+		for (int i = 0; i < 3; i++)
+		{
+			textures[i] = Game.Part<GUITexture>();
+			icons[i] = textures[i].gameObject.AddComponent<T>();
+			icons[i].gameObject.AddComponent<AudioSource>();
+			typeof(T).GetField("icons").SetValue(icons[i], textures);
+			typeof(T).GetField("Otdel").SetValue(icons[i], Game.Part<Animator>().gameObject);
+			typeof(T).GetField("Zvuk").SetValue(icons[i], new AudioClip());
+		}
+		return icons;
+	}
+
+	[Fact]
+	public void Panels ()
+	{
+		Game.Start();
+		OnOffmenu[] icons = Icons<OnOffmenu>();
+		foreach (OnOffmenu icon in icons) icon.PanelObject = new GameObject("panel");
+		icons[0].PanelObject.active = false;
+		Animator panel = icons[0].Otdel.GetComponent<Animator>();
+		Engine.Frame();
+
+		Game.Click(icons[0]);
+		Engine.Frame();
+		Assert.True(panel.GetBool("acti"));
+		Assert.False(icons[1].Otdel.GetComponent<Animator>().GetBool("activse"));
+		Assert.Same(icons[0].Zvuk, icons[0].audio.lastClip);
+		Game.Seconds(0.2f);
+		Assert.False(panel.GetBool("acti"));
+		Assert.True(icons[1].Otdel.GetComponent<Animator>().GetBool("activse"));
+
+		icons[1].PanelObject.active = true;
+		Game.Click(icons[1]);
+		Engine.Frame();
+		Assert.False(icons[1].act);
+		Assert.False(icons[2].activse);
+	}
+
+	[Fact]
+	public void Tabs ()
+	{
+		Game.Start();
+		OnOfvkladokvteh[] tabs = Icons<OnOfvkladokvteh>();
+		GameObject[] others = { new GameObject("a"), new GameObject("b"), new GameObject("c") };
+		foreach (OnOfvkladokvteh tab in tabs)
+		{
+			tab.TargetObject = new GameObject("tab");
+			tab.ActivePanel = new GameObject("panel");
+			tab.ActivePanel.active = false;
+			tab.obects = others;
+			tab.NemeBoll = "tab";
+		}
+		tabs[0].ActivateOnStart = true;
+		Engine.Frame();
+		Assert.True(tabs[0].activ);
+		Assert.True(tabs[0].ActivePanel.active);
+
+		Game.Click(tabs[1]);
+		Assert.True(tabs[1].activ);
+		Assert.False(tabs[0].activ);
+		Assert.True(tabs[1].ActivePanel.active);
+		Assert.False(others[2].active);
+		Assert.True(tabs[1].Otdel.GetComponent<Animator>().GetBool("tab"));
+		Engine.Frame();
+		Assert.Equal(2.99f, tabs[1].TargetObject.transform.position.z);
+		Game.Seconds(0.4f);
+		Assert.Equal(3.01f, tabs[1].TargetObject.transform.position.z);
+		Assert.Equal(2.99f, tabs[0].TargetObject.transform.position.z);
+	}
+
+	[Fact]
+	public void ButtonBar ()
+	{
+		Game.Start();
+		NoOfButonNotifpolnostiy bar = Game.Part<NoOfButonNotifpolnostiy>();
+		bar.ButonsNotv = new GameObject("bar");
+		bar.menu1 = new GameObject("1 menu");
+		bar.menu2 = new GameObject("2 menu");
+		bar.menu3 = new GameObject("3 menu");
+		bar.menu4 = new GameObject("4 menu");
+		foreach (GameObject menu in new[] { bar.menu1, bar.menu2, bar.menu3, bar.menu4 }) menu.active = false;
+		Engine.Frame();
+		Assert.False(bar.ButonsNotv.active);
+
+		bar.menu3.active = true;
+		Engine.Frame();
+		Assert.True(bar.ButonsNotv.active);
+	}
+
+	[Fact]
+	public void DialogButtons ()
+	{
+		Game.Start();
+		Butons hide = Game.Part<Butons>(), show = Game.Part<Butons>(), yes = Game.Part<Butons>();
+		Animator panel = Game.Part<Animator>();
+		foreach (Butons button in new[] { hide, show, yes })
+		{
+			button.anim = button.gameObject.AddComponent<Animator>();
+			button.anim2 = panel;
+		}
+		hide.HidePanel = true;
+		hide.Background = new GameObject("background");
+		show.ShowPanelOnUp = true;
+		yes.Yes = true;
+
+		Game.Press(show);
+		Assert.False(show.anim.GetBool("UP"));
+		Game.Release(show);
+		Assert.True(show.anim.GetBool("UP"));
+		Assert.True(panel.GetBool("Vkl"));
+		Game.Click(hide);
+		Assert.False(panel.GetBool("Vkl"));
+		Assert.False(hide.Background.active);
+		Assert.False(Application.quitRequested);
+		Game.Click(yes);
+		Assert.True(Application.quitRequested);
+	}
+
+	[Fact]
+	public void ExitDialog ()
+	{
+		Game.Start();
+		EXIT exit = Game.Part<EXIT>();
+		exit.ExitButtonTexture = Game.Part<GUITexture>();
+		exit.MenuTextureOne = Game.Part<GUITexture>();
+		exit.MenuTextureTwo = Game.Part<GUITexture>();
+		exit.MenuTextureThree = Game.Part<GUITexture>();
+		exit.MenuColliderOne = Game.Part<BoxCollider2D>();
+		exit.MenuColliderTwo = Game.Part<BoxCollider2D>();
+		QuitButton yes = Game.Part<QuitButton>();
+		yes.YES = true;
+		yes.ButtonTexture = Game.Part<GUITexture>();
+		Engine.Frame();
+		Assert.False(exit.MenuTextureOne.enabled);
+
+		Game.Click(exit);
+		Engine.Frame();
+		Assert.False(exit.ExitButtonTexture.enabled);
+		Assert.True(exit.MenuTextureOne.enabled);
+		Assert.True(exit.MenuColliderTwo.enabled);
+		Game.Click(yes);
+		Assert.True(Application.quitRequested);
+	}
+
+	[Fact]
+	public void OptionsButton ()
+	{
+		Game.Start();
+		Option first = Game.Part<Option>(), second = Game.Part<Option>();
+		first.Icon = Game.Part<GUITexture>();
+		second.Icon = Game.Part<GUITexture>();
+		first.PressedTexture = new Texture();
+		Engine.Frame();
+
+		Game.Press(first);
+		Assert.Same(first.PressedTexture, first.Icon.texture);
+		Game.Release(first);
+		Engine.Frame();
+		Assert.False(first.Icon.enabled);
+		Assert.False(first.clik);
+		Assert.False(second.clik);
+	}
+
+	[Fact]
+	public void MainMenu ()
+	{
+		Game.Start();
+		MainMenu newGame = Game.Part<MainMenu>(), options = Game.Part<MainMenu>(), exit = Game.Part<MainMenu>();
+		GameObject camera1 = new GameObject("camera1"), camera2 = new GameObject("camera2");
+		foreach (MainMenu button in new[] { newGame, options, exit })
+		{
+			button.gameObject.AddComponent<AudioSource>();
+			button.camera1 = camera1;
+			button.camera2 = camera2;
+			button.TouchOut = new AudioClip();
+		}
+		newGame.is_NewGame = true;
+		newGame.LevelName = "Level";
+		options.is_Options = true;
+		exit.is_Exit = true;
+		Engine.Frame();
+		Assert.False(camera2.active);
+
+		Game.Click(newGame);
+		Assert.Equal("Level", Application.loadedLevelName);
+		Assert.Same(newGame.TouchOut, newGame.audio.lastClip);
+		Game.Click(options);
+		Assert.True(camera2.active);
+		Assert.False(camera1.active);
+		Game.ClickButton("Max. Quality");
+		Assert.Equal(6, QualitySettings.GetQualityLevel());
+		Game.ClickButton("Low Quality");
+		Assert.Equal(1, QualitySettings.GetQualityLevel());
+		Game.ClickButton("BACK");
+		Assert.True(camera1.active);
+		Assert.False(camera2.active);
+		Engine.Frame();
+		Assert.Empty(GUI.drawn);
+		Game.Click(exit);
+		Assert.True(Application.quitRequested);
+	}
+
+	[Fact]
+	public void ScaledButton ()
+	{
+		Game.Start();
+		GUINormalDispley button = Game.Part<GUINormalDispley>();
+		button.XDivisor = 4;
+		button.posy = 2;
+		button.widt = 8;
+		button.heigh = 10;
+		Engine.Frame();
+
+		Rect drawn = Assert.Single(GUI.drawn).Key;
+		Assert.Equal(new Rect(120, 400, 60, 80), drawn);
+	}
+
+	[Fact]
+	public void PlayService ()
+	{
+		Game.Start();
+		JSUseExample example = Game.Part<JSUseExample>();
+		example.gameObject.AddComponent<PlayService>();
+		Engine.Frame();
+
+		string log = Game.Log(() => Game.ClickButton("Click"));
+		Assert.Contains("Player Connected Event received", log);
 	}
 }
