@@ -132,6 +132,32 @@ public static class Game
 		return button;
 	}
 
+	/// <summary>A store item that asks the store stand-in for its 100 diamonds, and the store.</summary>
+	public static (Vkladka item, InAppStore store) DiamondShop ()
+	{
+		Vkladka item = Item("0");
+		item.Donatik = true;
+		item.DonatikId = "rubins_100";
+		InAppStore store = Part<InAppStore>("store");
+		store.ProductId = "rubins_100";
+		store.Diamonds = 100;
+		return (item, store);
+	}
+
+	/// <summary>The gift panel, on the object that gifts turn off.</summary>
+	public static Podarok Gift ()
+	{
+		Podarok gift = Part<Podarok>("gift");
+		gift.GiftObject = gift.gameObject;
+		gift.Polychill = Part<GUIText>();
+		gift.Polychi = Part<GUIText>();
+		gift.Nakopi = Part<GUIText>();
+		gift.ZadniyFon = Part<GUITexture>();
+		gift.Fon = Part<GUITexture>();
+		gift.Knopka = Part<GUITexture>();
+		return gift;
+	}
+
 	/// <summary>The safe, with its icon, count, menu and notice.</summary>
 	public static Safe Safe ()
 	{

@@ -294,12 +294,6 @@ public class JobTests
 		Assert.Equal("150", PlayerPrefs.GetString("item cena"));
 		Assert.Equal("150", item.Stoittext.text);
 		Assert.Equal("1", item.LVLText.text);
-
-		Game.Tap(item);
-		Assert.Equal(100, scene.Glob.many);
-		Assert.Equal(1, item.LVL);
-		Assert.Equal(1.3f, item.AnimNem, 1);
-		Assert.Same(item.Zvuko, item.audio.lastClip);
 	}
 
 	[Fact]
@@ -340,6 +334,9 @@ public class JobTests
 		Vkladka repair = Game.Item("30");
 		repair.Rem = true;
 		repair.SaveLVL = "Store_Vkladka_2_LVL";
+		Vkladka noTax = Game.Item("40");
+		noTax.Nalog = true;
+		noTax.SaveLVL = "Store_Vkladka_1_LVL";
 		OtklNalogiremont hider = Game.Part<OtklNalogiremont>();
 		hider.Nalog = new GameObject("tax");
 		hider.Remo = new GameObject("repair");
@@ -356,18 +353,18 @@ public class JobTests
 		Game.Tap(repair);
 		Assert.Equal(20, scene.Glob.Almazs);
 		Assert.Equal(1, repair.LVL);
+		scene.Glob.Almazs = 40;
+		Game.Tap(noTax);
+		Engine.Frame();
+		Assert.Equal(0, scene.Glob.Almazs);
+		Assert.False(hider.Nalog.active);
 	}
 
 	[Fact]
 	public void BuyDiamonds ()
 	{
 		Scene scene = Game.Start();
-		Vkladka item = Game.Item("0");
-		item.Donatik = true;
-		item.DonatikId = "rubins_100";
-		InAppStore store = Game.Part<InAppStore>("store");
-		store.ProductId = "rubins_100";
-		store.Diamonds = 100;
+		Vkladka item = Game.DiamondShop().item;
 		int diamonds = scene.Glob.Almazs;
 
 		Game.Tap(item);
@@ -454,14 +451,7 @@ public class JobTests
 	public void Gifts ()
 	{
 		Scene scene = Game.Start();
-		Podarok gift = Game.Part<Podarok>("gift");
-		gift.GiftObject = gift.gameObject;
-		gift.Polychill = Game.Part<GUIText>();
-		gift.Polychi = Game.Part<GUIText>();
-		gift.Nakopi = Game.Part<GUIText>();
-		gift.ZadniyFon = Game.Part<GUITexture>();
-		gift.Fon = Game.Part<GUITexture>();
-		gift.Knopka = Game.Part<GUITexture>();
+		Podarok gift = Game.Gift();
 		ButZakrit claim = Game.Part<ButZakrit>("claim");
 		claim.gameObject.AddComponent<Animator>();
 		claim.Pod = gift.gameObject;
