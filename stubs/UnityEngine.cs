@@ -42,7 +42,7 @@ namespace UnityEngine
 	public class GameObject : Object
 	{
 		internal static readonly List<GameObject> scene = new List<GameObject>();
-		readonly List<Component> components = new List<Component>();
+		internal readonly List<Component> components = new List<Component>();
 		public string name;
 		public bool active = true;
 		public Transform transform { get; private set; }
@@ -85,8 +85,6 @@ namespace UnityEngine
 				received |= Engine.Call(component, methodName);
 			if (!received) Debug.Log("SendMessage " + methodName + " has no receiver!");
 		}
-
-		internal List<Component> Components { get { return components; } }
 	}
 
 	/// <summary>The engine's part: the player loop's frames and the clicks that the host makes.</summary>
@@ -103,7 +101,7 @@ namespace UnityEngine
 			GUI.drawn.Clear();
 			foreach (string message in new[] { "Start", "Update", "OnGUI" })
 				foreach (GameObject gameObject in GameObject.scene.ToArray())
-					foreach (Component component in gameObject.Components.ToArray())
+					foreach (Component component in gameObject.components.ToArray())
 					{
 						MonoBehaviour script = component as MonoBehaviour;
 						if (script == null || !gameObject.active || !script.enabled) continue;
