@@ -23,10 +23,15 @@ public static class Game
 		return scene;
 	}
 
-	/// <summary>The time saved by a game that closed that many seconds ago.</summary>
-	public static void SaveTime (long secondsAgo)
+	/// <summary>Only what a game saved that closed that many seconds ago with this fuel, burn, money and fuel income.</summary>
+	public static void Saved (long secondsAgo, long fuel, long burn, long many, long income)
 	{
+		PlayerPrefs.DeleteAll();
 		PlayerPrefs.SetString("Time", (System.DateTime.Now.Ticks / 10000000 - secondsAgo).ToString());
+		PlayerPrefs.SetString("Toplivo", fuel.ToString());
+		PlayerPrefs.SetString("RashodTopliva", burn.ToString());
+		PlayerPrefs.SetString("Many", many.ToString());
+		PlayerPrefs.SetString("InSeconTeh", income.ToString());
 	}
 
 	public static void Seconds (float seconds) { Frames((int)Math.Round(seconds * 60)); }

@@ -137,12 +137,7 @@ public class JobTests
 	[Fact]
 	public void SavedGameAndOfflineProgress ()
 	{
-		PlayerPrefs.DeleteAll();
-		Game.SaveTime(100);
-		PlayerPrefs.SetString("Toplivo", "1000");
-		PlayerPrefs.SetString("RashodTopliva", "2");
-		PlayerPrefs.SetString("Many", "5000");
-		PlayerPrefs.SetString("InSeconTeh", "3");
+		Game.Saved(100, 1000, 2, 5000, 3);
 		PlayerPrefs.SetString("Almazs", "42");
 		PlayerPrefs.SetString("OnClik", "7");
 		PlayerPrefs.SetString("item cena", "150");

@@ -107,12 +107,7 @@ public class RuleTests
 	[Fact]
 	public void OfflineProgressWhenTheFuelRanOut ()
 	{
-		PlayerPrefs.DeleteAll();
-		Game.SaveTime(100);
-		PlayerPrefs.SetString("Toplivo", "100");
-		PlayerPrefs.SetString("RashodTopliva", "2");
-		PlayerPrefs.SetString("Many", "5000");
-		PlayerPrefs.SetString("InSeconTeh", "3");
+		Game.Saved(100, 100, 2, 5000, 3);
 		Scene scene = Game.Start(keepSaved: true);
 
 		Assert.Equal(0, scene.Topliva.Toplivo);
