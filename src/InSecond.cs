@@ -87,8 +87,8 @@ public class InSecond : MonoBehaviour
 		
 		// If the fuel ran out while away, income counts only for the seconds it lasted. For
 		// example, 500 fuel at 2 per second gives 250 seconds. If fuel equals burn times elapsed,
-		// neither branch runs.
-		if (cifrast< (leasst * difrt)){glo.many=monyoffline+(inscond*(cifrast/leasst));InSeconTeh=inscond;}
+		// both formulas give the same money, so the first branch takes it.
+		if (cifrast<= (leasst * difrt)){glo.many=monyoffline+(inscond*(cifrast/leasst));InSeconTeh=inscond;}
 		if (cifrast>(leasst*difrt)){glo.many=monyoffline+(inscond*(difrt));InSeconTeh=inscond;}
 	
 	}

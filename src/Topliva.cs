@@ -76,6 +76,6 @@ public class Topliva : MonoBehaviour
 		long difrt=(((long)System.DateTime.Now.Ticks/10000000)-timest);
 		// For example, 1000 fuel burning 1 per second for 300 seconds leaves 700.
 		if (cifrast>(leasst*difrt)){Toplivo=cifrast-(leasst*difrt);RashodTopliva=leasst;}
-		if (cifrast<(leasst*difrt)){Toplivo=0;RashodTopliva=leasst;}
+		if (cifrast<=(leasst*difrt)){Toplivo=0;RashodTopliva=leasst;}
 	}
 }

@@ -107,12 +107,19 @@ public class RuleTests
 	[Fact]
 	public void OfflineProgressWhenTheFuelRanOut ()
 	{
-		Game.Saved(100, 100, 2, 5000, 3);
-		Scene scene = Game.Start(keepSaved: true);
+		// Away longer than the fuel lasted, then exactly as long (696 fuel at 3 a second lasts 232 s).
+		long[][] launches = { new long[] { 100, 100, 2, 50 }, new long[] { 232, 696, 3, 232 } };
+		foreach (long[] launch in launches)
+		{
+			Game.Saved(launch[0], launch[1], launch[2], 5000, 3);
+			Scene scene = Game.Start(keepSaved: true);
 
-		Assert.Equal(0, scene.Topliva.Toplivo);
-		Assert.Equal(5000 + 3 * 50, scene.Glob.many);
-		Assert.Equal(0, scene.InSecond.InSecon);
+			Assert.Equal(0, scene.Topliva.Toplivo);
+			Assert.Equal(launch[2], scene.Topliva.RashodTopliva);
+			Assert.Equal(5000 + 3 * launch[3], scene.Glob.many);
+			Assert.Equal(3, scene.InSecond.InSeconTeh);
+			Assert.Equal(0, scene.InSecond.InSecon);
+		}
 	}
 
 	[Fact]
