@@ -53,7 +53,8 @@ public class Cifri : MonoBehaviour
         // Every third position takes the second offset, rastoanie2, in Update. This lets those
         // digits sit at a different distance from cifp.
         if (number == 3 || number == 6 || number == 9 || number == 12 || number == 15 || number == 18 || number == 21 || number == 24 || number == 27) rast = true;
-        // For number 1 to 17, razrad is 10^(number+1). For example, number 3 gives 10^4 = 10000.
+        // For number 1 to 18, razrad is 10^(number+1). For example, number 3 gives 10^4 = 10000.
+        // From 10^11 on a float is not exact, so those lines take Math.Pow's double.
         if (number == 1) razrad = (long) Mathf.Pow(10, 2);
         if (number == 2) razrad = (long) Mathf.Pow(10, 3);
         if (number == 3) razrad = (long) Mathf.Pow(10, 4);
@@ -63,17 +64,17 @@ public class Cifri : MonoBehaviour
         if (number == 7) razrad = (long) Mathf.Pow(10, 8);
         if (number == 8) razrad = (long) Mathf.Pow(10, 9);
         if (number == 9) razrad = (long) Mathf.Pow(10, 10);
-        if (number == 10) razrad = (long) Mathf.Pow(10, 11);
-        if (number == 11) razrad = (long) Mathf.Pow(10, 12);
-        if (number == 12) razrad = (long) Mathf.Pow(10, 13);
-        if (number == 13) razrad = (long) Mathf.Pow(10, 14);
-        if (number == 14) razrad = (long) Mathf.Pow(10, 15);
-        if (number == 15) razrad = (long) Mathf.Pow(10, 16);
-        if (number == 16) razrad = (long) Mathf.Pow(10, 17);
-        if (number == 17) razrad = (long) Mathf.Pow(10, 18);
-        // From number 19 up, razrad is 10^number, one power less than the rule above. Number 18
-        // matches no line and keeps razrad at 0.
-        if (number == 19) razrad = (long) Mathf.Pow(10, 19);
+        if (number == 10) razrad = (long) Math.Pow(10, 11);
+        if (number == 11) razrad = (long) Math.Pow(10, 12);
+        if (number == 12) razrad = (long) Math.Pow(10, 13);
+        if (number == 13) razrad = (long) Math.Pow(10, 14);
+        if (number == 14) razrad = (long) Math.Pow(10, 15);
+        if (number == 15) razrad = (long) Math.Pow(10, 16);
+        if (number == 16) razrad = (long) Math.Pow(10, 17);
+        if (number == 17) razrad = (long) Math.Pow(10, 18);
+        // 10^19 is past the range of long, so for number 18 the remainder is all of the money.
+        // Number 19 shares that line; from number 20 up, razrad is 10^number.
+        if (number == 18 || number == 19) razrad = (long) Mathf.Pow(10, 19);
         if (number == 20) razrad = (long) Mathf.Pow(10, 20);
         if (number == 21) razrad = (long) Mathf.Pow(10, 21);
         if (number == 22) razrad = (long) Mathf.Pow(10, 22);
@@ -130,7 +131,8 @@ public class Cifri : MonoBehaviour
         }
 
         // Mathf.Pow works in float, and the quotient is cast back to long. With money 1234567:
-        // 1234567 % 10000 = 4567, and 4567 / 1000 = 4.
+        // 1234567 % 10000 = 4567, and 4567 / 1000 = 4. From number 7 on, the remainder can pass
+        // 2^24, where a float drops units, so those places divide in whole numbers.
         if (number == 3)
         {
             Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 3));
@@ -157,73 +159,73 @@ public class Cifri : MonoBehaviour
 
         if (number == 7)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 7));
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 7);
             razrad = (long) Mathf.Pow(10, 8);
         }
 
         if (number == 8)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 8));
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 8);
             razrad = (long) Mathf.Pow(10, 9);
         }
 
         if (number == 9)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 9));
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 9);
             razrad = (long) Mathf.Pow(10, 10);
         }
 
         if (number == 10)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 10));
-            razrad = (long) Mathf.Pow(10, 11);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 10);
+            razrad = (long) Math.Pow(10, 11);
         }
 
         if (number == 11)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 11));
-            razrad = (long) Mathf.Pow(10, 12);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 11);
+            razrad = (long) Math.Pow(10, 12);
         }
 
         if (number == 12)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 12));
-            razrad = (long) Mathf.Pow(10, 13);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 12);
+            razrad = (long) Math.Pow(10, 13);
         }
 
         if (number == 13)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 13));
-            razrad = (long) Mathf.Pow(10, 14);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 13);
+            razrad = (long) Math.Pow(10, 14);
         }
 
         if (number == 14)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 14));
-            razrad = (long) Mathf.Pow(10, 15);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 14);
+            razrad = (long) Math.Pow(10, 15);
         }
 
         if (number == 15)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 15));
-            razrad = (long) Mathf.Pow(10, 16);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 15);
+            razrad = (long) Math.Pow(10, 16);
         }
 
         if (number == 16)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 16));
-            razrad = (long) Mathf.Pow(10, 17);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 16);
+            razrad = (long) Math.Pow(10, 17);
         }
 
         if (number == 17)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 17));
-            razrad = (long) Mathf.Pow(10, 18);
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 17);
+            razrad = (long) Math.Pow(10, 18);
         }
 
-        if (number == 19)
+        if (number == 18 || number == 19)
         {
-            Cifra2 = (long) (Cifra2 / Mathf.Pow(10, 18));
+            Cifra2 = Cifra2 / (long) Math.Pow(10, 18);
             razrad = (long) Mathf.Pow(10, 19);
         }
 

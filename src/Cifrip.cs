@@ -70,15 +70,15 @@ public class Cifrip : UnityEngine.MonoBehaviour
 			// For example, with money 12345 and razrad 100, this gives 45.
 			Cifra2 = (long)((long)money % (long)razrad);
 		}
-		// This keeps the leading digit of the remainder for position 1. Example: 12345 % 100 = 45,
-		// and 45 / 10 = 4, the tens digit.
-		if (number == 1 && Cifra2 >= (long)(10))
+		// This keeps the tens digit of the remainder for position 1. Example: 12345 % 100 = 45,
+		// and 45 / 10 = 4; a remainder below 10 gives 0.
+		if (number == 1)
 		{
 			Cifra2 = (long)((long)Cifra2 / (long)10);
 		}
 		// The same step for position 2. Example: 12345 % 1000 = 345, and 345 / 100 = 3, the
 		// hundreds digit.
-		if (number == 2 && Cifra2 >= (long)(100))
+		if (number == 2)
 		{
 			Cifra2 = (long)((long)Cifra2 / (long)100);
 		}

@@ -133,8 +133,8 @@ public class Fuelper : MonoBehaviour
 	// BUY and Cancel are one-shot flags set by FuelControlButton and cleared here after use.
 	if (BUY)
 	{
-		glo.many=(long)(glo.many-moneyp);
-		top.Toplivo=(long)(top.Toplivo+toplivp);
+		glo.many=glo.many-(long)Mathf.Ceil(moneyp);
+		top.Toplivo=top.Toplivo+(long)toplivp;
 		BUY=false;
 	}
 	if (Cancel)

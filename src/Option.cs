@@ -26,6 +26,7 @@ public class Option : MonoBehaviour
 			if (clik == true)
 				{
 		Icon.enabled = false;
+		Icon.texture = IdleTexture;
 		Options = true;
 		
 		Debug.Log("Yes");

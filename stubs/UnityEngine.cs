@@ -237,6 +237,7 @@ namespace UnityEngine
 
 	public static class Mathf
 	{
+		public static float Ceil (float f) { return (float)Math.Ceiling(f); }
 		public static float Floor (float f) { return (float)Math.Floor(f); }
 		public static float Pow (float f, float p) { return (float)Math.Pow(f, p); }
 		public static float Round (float f) { return (float)Math.Round(f); }

@@ -32,26 +32,30 @@ public class JobTests
 	public void MoneyDisplay ()
 	{
 		Scene scene = Game.Start();
-		Cifrip ones = Game.Part<Cifrip>("1");
-		ones.DigitImage = ones.gameObject.AddComponent<GUITexture>();
-		ones.GlavIndicator = new GameObject("indicator");
-		ones.razrad = 10;
-		Cifri tens = Game.Part<Cifri>("tens"), hundreds = Game.Part<Cifri>("hundreds");
-		foreach (Cifri digit in new[] { tens, hundreds })
-		{
-			digit.DigitImage = digit.gameObject.AddComponent<GUITexture>();
-			digit.cifp = ones.DigitImage;
-		}
-		tens.number = 1;
-		hundreds.number = 2;
 		Texture[][] frames = new Texture[10][];
 		for (int d = 0; d < 10; d++) frames[d] = Game.Textures(5);
-		for (int d = 0; d < 10; d++)
+		Cifrip[] low = new Cifrip[3];
+		for (int number = 0; number < 3; number++)
 		{
-			typeof(Cifrip).GetField("DigitSprites" + d).SetValue(ones, frames[d]);
-			typeof(Cifri).GetField("DigitFrames" + d).SetValue(tens, frames[d]);
-			typeof(Cifri).GetField("DigitFrames" + d).SetValue(hundreds, frames[d]);
+			Cifrip digit = low[number] = Game.Part<Cifrip>(number == 0 ? "1" : "low");
+			digit.number = number;
+			digit.razrad = (int) Mathf.Pow(10, number + 1);
+			digit.DigitImage = digit.gameObject.AddComponent<GUITexture>();
+			digit.GlavIndicator = new GameObject("indicator");
+			for (int d = 0; d < 10; d++) typeof(Cifrip).GetField("DigitSprites" + d).SetValue(digit, frames[d]);
 		}
+		Cifrip ones = low[0];
+		int[] numbers = { 1, 2, 7, 10, 18 };
+		Cifri[] digits = new Cifri[numbers.Length];
+		for (int i = 0; i < numbers.Length; i++)
+		{
+			Cifri digit = digits[i] = Game.Part<Cifri>("digit");
+			digit.number = numbers[i];
+			digit.DigitImage = digit.gameObject.AddComponent<GUITexture>();
+			digit.cifp = ones.DigitImage;
+			for (int d = 0; d < 10; d++) typeof(Cifri).GetField("DigitFrames" + d).SetValue(digit, frames[d]);
+		}
+		Cifri tens = digits[0], hundreds = digits[1];
 
 		scene.Glob.many = 47;
 		Game.Seconds(0.5f);
@@ -64,6 +68,16 @@ public class JobTests
 		Assert.Equal(1.485f, ones.GlavIndicator.transform.position.x);
 		Assert.Equal(0.75f, ones.DigitImage.transform.localScale.x);
 		Assert.Equal(ones.DigitImage.transform.position.x - 0.1875f, tens.DigitImage.transform.position.x);
+
+		// Nineteen digits, each high place worked out exactly.
+		scene.Glob.many = 1999999999999999999;
+		Game.Seconds(0.5f);
+		foreach (Cifri digit in digits) Assert.Same(frames[digit.number == 18 ? 1 : 9][4], digit.DigitImage.texture);
+
+		// A zero in the tens or the hundreds shows as a zero.
+		scene.Glob.many = 1005;
+		Game.Seconds(0.5f);
+		foreach (Cifrip digit in low) Assert.Same(frames[digit.number == 0 ? 5 : 0][4], digit.DigitImage.texture);
 	}
 
 	[Fact]
