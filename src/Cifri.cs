@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang;
 
 /// <summary>
 /// Draws one digit of the money held by Glob on "Main Camera". It copies its size from cifp and
