@@ -2,49 +2,48 @@
 public class Cifrip : UnityEngine.MonoBehaviour
 {
 	public long money;
-	public int number = (int)(0);
-	public float XOffset = (float)(0);
-	public UnityEngine.GUITexture DigitImage = (UnityEngine.GUITexture)(null);
+	public int number = 0;
+	public float XOffset = 0;
+	public UnityEngine.GUITexture DigitImage;
 	public bool activ;
-	public int cifirs = (int)(0);
-	public float Size = (float)(0);
-	public int Cifra = (int)(0);
-	public float frame = (float)(1);
-	public int fps = (int)(25);
+	public int cifirs = 0;
+	public float Size = 0;
+	public int Cifra = 0;
+	public float frame = 1;
+	public int fps = 25;
 	public bool IsAnimating;
-	public int razrad = (int)(0);
-	public long Cifra2 = (long)(0);
-	public int PosX = (int)(0);
-	public UnityEngine.Texture[] DigitSprites0 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites1 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites2 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites3 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites4 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites5 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites6 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites7 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites8 = (UnityEngine.Texture[])(null);
-	public UnityEngine.Texture[] DigitSprites9 = (UnityEngine.Texture[])(null);
-	public UnityEngine.GameObject GlavIndicator = (UnityEngine.GameObject)(null);
+	public int razrad = 0;
+	public long Cifra2 = 0;
+	public int PosX = 0;
+	public UnityEngine.Texture[] DigitSprites0;
+	public UnityEngine.Texture[] DigitSprites1;
+	public UnityEngine.Texture[] DigitSprites2;
+	public UnityEngine.Texture[] DigitSprites3;
+	public UnityEngine.Texture[] DigitSprites4;
+	public UnityEngine.Texture[] DigitSprites5;
+	public UnityEngine.Texture[] DigitSprites6;
+	public UnityEngine.Texture[] DigitSprites7;
+	public UnityEngine.Texture[] DigitSprites8;
+	public UnityEngine.Texture[] DigitSprites9;
+	public UnityEngine.GameObject GlavIndicator;
 	public float rastoanie;
 	public float rastoanie2;
 	public virtual void  Update()
 	{
-		var tc = true;
 		// Both objects are looked up by name on every frame. If "Main Camera" or "IndicariorMoney"
 		// is missing or renamed, the GetComponent calls that follow throw a
 		// NullReferenceException.
-		var mainCamera = UnityEngine.GameObject.Find("Main Camera") as UnityEngine.GameObject;
+		var mainCamera = UnityEngine.GameObject.Find("Main Camera");
 		Glob glob = (Glob)mainCamera.GetComponent(typeof(Glob));
 		// The money value is re-read every frame, so this digit follows glob.many with no caching.
 		money = glob.many;
-		var moneyIndicator = UnityEngine.GameObject.Find("IndicariorMoney") as UnityEngine.GameObject;
+		var moneyIndicator = UnityEngine.GameObject.Find("IndicariorMoney");
 		Tablo tablo = (Tablo)moneyIndicator.GetComponent(typeof(Tablo));
 		cifirs = tablo.cifirs;
 		// Taken together, the two tests leave activ true only when cifirs is strictly greater than
 		// number. When they are equal, the first test sets it true and the second resets it to
 		// false.
-		if (cifirs == number || cifirs >= number)
+		if (cifirs >= number)
 		{
 			activ = true;
 		}
@@ -63,166 +62,166 @@ public class Cifrip : UnityEngine.MonoBehaviour
 		// Cifra is copied from Cifra2 before Cifra2 is recalculated below. The digit that drives
 		// the animation is therefore the one worked out on the previous frame. While inactive,
 		// Cifra2 keeps its last value.
-		Cifra = (int)(UnityEngine.Mathf.Floor((float)(Cifra2)));
+		Cifra = (int)UnityEngine.Mathf.Floor(Cifra2);
 		if (activ)
 		{
 			// razrad must be non-zero, because a long modulo by zero throws DivideByZeroException.
 			// For example, with money 12345 and razrad 100, this gives 45.
-			Cifra2 = (long)((long)money % (long)razrad);
+			Cifra2 = money % razrad;
 		}
 		// This keeps the tens digit of the remainder for position 1. Example: 12345 % 100 = 45,
 		// and 45 / 10 = 4; a remainder below 10 gives 0.
 		if (number == 1)
 		{
-			Cifra2 = (long)((long)Cifra2 / (long)10);
+			Cifra2 = Cifra2 / 10;
 		}
 		// The same step for position 2. Example: 12345 % 1000 = 345, and 345 / 100 = 3, the
 		// hundreds digit.
 		if (number == 2)
 		{
-			Cifra2 = (long)((long)Cifra2 / (long)100);
+			Cifra2 = Cifra2 / 100;
 		}
-		// tc is always true, so this is simply a test on IsAnimating. Frame advances by fps frames
-		// per second. At 25 fps, a five-frame band takes 0.2 s.
-		if (IsAnimating == (bool)tc)
+		// While IsAnimating is set, frame advances by fps frames per second. At 25 fps, a five-frame
+		// band takes 0.2 s.
+		if (IsAnimating)
 		{
-			frame = (float)(frame + UnityEngine.Time.deltaTime * fps);
+			frame += UnityEngine.Time.deltaTime * fps;
 		}
 		// Each digit d owns frames 5d+1 to 5d+5 and plays from the start of its band. The reset
 		// test comes before the stop test, so a frame that has just been reset is left animating.
-		if (Cifra == (int)(0))
+		if (Cifra == 0)
 		{
 			// Digit 0's band begins at frame 1, so its block resets only when frame has run past
 			// the band. It does not test the lower edge as the other digits do.
-			if (frame >= (int)(6))
+			if (frame >= 6)
 			{
-				frame = (int)(1);
+				frame = 1;
 				IsAnimating = true;
 			}
 			// Once frame reaches 5, the last frame of digit 0's band, advancing stops and the
 			// final sprite stays on screen.
-			if (frame == (int)(5) || frame >= (int)(5))
+			if (frame >= 5)
 			{
 				IsAnimating = false;
 			}
 		}
 		// If frame is outside this digit's band, it jumps to 6 and the roll-in plays. Because the
 		// test uses "<= 6", frame sitting exactly at 6 is also reset to 6.
-		if (Cifra == (int)(1))
+		if (Cifra == 1)
 		{
-			if (frame <= (int)(6) || frame >= (int)(11))
+			if (frame <= 6 || frame >= 11)
 			{
-				frame = (int)(6);
+				frame = 6;
 				IsAnimating = true;
 			}
 			// Frame stops at 10. It is then inside the band, so the reset above will not fire
 			// again while the digit stays 1.
-			if (frame == (int)(10) || frame >= (int)(10))
+			if (frame >= 10)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 2 uses frames 11 to 15 and is reset to 11 whenever frame is outside that range.
-		if (Cifra == (int)(2))
+		if (Cifra == 2)
 		{
-			if (frame <= (int)(11) || frame >= (int)(16))
+			if (frame <= 11 || frame >= 16)
 			{
-				frame = (int)(11);
+				frame = 11;
 				IsAnimating = true;
 			}
-			if (frame == (int)(15) || frame >= (int)(15))
+			if (frame >= 15)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 3 uses frames 16 to 20.
-		if (Cifra == (int)(3))
+		if (Cifra == 3)
 		{
-			if (frame <= (int)(16) || frame >= (int)(21))
+			if (frame <= 16 || frame >= 21)
 			{
-				frame = (int)(16);
+				frame = 16;
 				IsAnimating = true;
 			}
-			if (frame == (int)(20) || frame >= (int)(20))
+			if (frame >= 20)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 4 uses frames 21 to 25.
-		if (Cifra == (int)(4))
+		if (Cifra == 4)
 		{
-			if (frame <= (int)(21) || frame >= (int)(26))
+			if (frame <= 21 || frame >= 26)
 			{
-				frame = (int)(21);
+				frame = 21;
 				IsAnimating = true;
 			}
-			if (frame == (int)(25) || frame >= (int)(25))
+			if (frame >= 25)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 5 uses frames 26 to 30.
-		if (Cifra == (int)(5))
+		if (Cifra == 5)
 		{
-			if (frame <= (int)(26) || frame >= (int)(31))
+			if (frame <= 26 || frame >= 31)
 			{
-				frame = (int)(26);
+				frame = 26;
 				IsAnimating = true;
 			}
-			if (frame == (int)(30) || frame >= (int)(30))
+			if (frame >= 30)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 6 uses frames 31 to 35.
-		if (Cifra == (int)(6))
+		if (Cifra == 6)
 		{
-			if (frame <= (int)(31) || frame >= (int)(36))
+			if (frame <= 31 || frame >= 36)
 			{
-				frame = (int)(31);
+				frame = 31;
 				IsAnimating = true;
 			}
-			if (frame == (int)(35) || frame >= (int)(35))
+			if (frame >= 35)
 			{
 				IsAnimating = false;
 			}
 		}
-		// Digit 7 uses frames 36 to 37 through 40.
-		if (Cifra == (int)(7))
+		// Digit 7 uses frames 36 to 40.
+		if (Cifra == 7)
 		{
-			if (frame <= (int)(36) || frame >= (int)(41))
+			if (frame <= 36 || frame >= 41)
 			{
-				frame = (int)(36);
+				frame = 36;
 				IsAnimating = true;
 			}
-			if (frame == (int)(40) || frame >= (int)(40))
+			if (frame >= 40)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 8 uses frames 41 to 45.
-		if (Cifra == (int)(8))
+		if (Cifra == 8)
 		{
-			if (frame <= (int)(41) || frame >= (int)(46))
+			if (frame <= 41 || frame >= 46)
 			{
-				frame = (int)(41);
+				frame = 41;
 				IsAnimating = true;
 			}
-			if (frame == (int)(45) || frame >= (int)(45))
+			if (frame >= 45)
 			{
 				IsAnimating = false;
 			}
 		}
 		// Digit 9 uses frames 46 to 50, the highest band. Sprite selection below covers frames up
 		// to 51.
-		if (Cifra == (int)(9))
+		if (Cifra == 9)
 		{
-			if (frame <= (int)(46) || frame >= (int)(51))
+			if (frame <= 46 || frame >= 51)
 			{
-				frame = (int)(46);
+				frame = 46;
 				IsAnimating = true;
 			}
-			if (frame == (int)(50) || frame >= (int)(50))
+			if (frame >= 50)
 			{
 				IsAnimating = false;
 			}
@@ -231,208 +230,208 @@ public class Cifrip : UnityEngine.MonoBehaviour
 		// end points, and a later test overrides an earlier one. At frame exactly 6, for example,
 		// DigitSprites1[0] wins over DigitSprites0[4]. Frames strictly between 1 and 2 match no
 		// test and leave the texture unchanged.
-		if (frame == (int)(1))
+		if (frame == 1)
 		{
 			// Each DigitSprites array is indexed from 0 to 4, so every one must hold at least five
 			// textures.
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites0[(int)(0)];
+			DigitImage.texture = DigitSprites0[0];
 		}
-		if (frame >= (int)(2) && frame <= (int)(3))
+		if (frame >= 2 && frame <= 3)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites0[(int)(1)];
+			DigitImage.texture = DigitSprites0[1];
 		}
-		if (frame >= (int)(3) && frame <= (int)(4))
+		if (frame >= 3 && frame <= 4)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites0[(int)(2)];
+			DigitImage.texture = DigitSprites0[2];
 		}
-		if (frame >= (int)(4) && frame <= (int)(5))
+		if (frame >= 4 && frame <= 5)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites0[(int)(3)];
+			DigitImage.texture = DigitSprites0[3];
 		}
-		if (frame >= (int)(5) && frame <= (int)(6))
+		if (frame >= 5 && frame <= 6)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites0[(int)(4)];
+			DigitImage.texture = DigitSprites0[4];
 		}
 		// Frame 6 starts digit 1's band. The five sprites of each digit follow at one-frame steps.
-		if (frame >= (int)(6) && frame <= (int)(7))
+		if (frame >= 6 && frame <= 7)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites1[(int)(0)];
+			DigitImage.texture = DigitSprites1[0];
 		}
-		if (frame >= (int)(7) && frame <= (int)(8))
+		if (frame >= 7 && frame <= 8)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites1[(int)(1)];
+			DigitImage.texture = DigitSprites1[1];
 		}
-		if (frame >= (int)(8) && frame <= (int)(9))
+		if (frame >= 8 && frame <= 9)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites1[(int)(2)];
+			DigitImage.texture = DigitSprites1[2];
 		}
-		if (frame >= (int)(9) && frame <= (int)(10))
+		if (frame >= 9 && frame <= 10)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites1[(int)(3)];
+			DigitImage.texture = DigitSprites1[3];
 		}
-		if (frame >= (int)(10) && frame <= (int)(11))
+		if (frame >= 10 && frame <= 11)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites1[(int)(4)];
+			DigitImage.texture = DigitSprites1[4];
 		}
-		if (frame >= (int)(11) && frame <= (int)(12))
+		if (frame >= 11 && frame <= 12)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites2[(int)(0)];
+			DigitImage.texture = DigitSprites2[0];
 		}
-		if (frame >= (int)(12) && frame <= (int)(13))
+		if (frame >= 12 && frame <= 13)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites2[(int)(1)];
+			DigitImage.texture = DigitSprites2[1];
 		}
-		if (frame >= (int)(13) && frame <= (int)(14))
+		if (frame >= 13 && frame <= 14)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites2[(int)(2)];
+			DigitImage.texture = DigitSprites2[2];
 		}
-		if (frame >= (int)(14) && frame <= (int)(15))
+		if (frame >= 14 && frame <= 15)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites2[(int)(3)];
+			DigitImage.texture = DigitSprites2[3];
 		}
-		if (frame >= (int)(15) && frame <= (int)(16))
+		if (frame >= 15 && frame <= 16)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites2[(int)(4)];
+			DigitImage.texture = DigitSprites2[4];
 		}
-		if (frame >= (int)(16) && frame <= (int)(17))
+		if (frame >= 16 && frame <= 17)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites3[(int)(0)];
+			DigitImage.texture = DigitSprites3[0];
 		}
-		if (frame >= (int)(17) && frame <= (int)(18))
+		if (frame >= 17 && frame <= 18)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites3[(int)(1)];
+			DigitImage.texture = DigitSprites3[1];
 		}
-		if (frame >= (int)(18) && frame <= (int)(19))
+		if (frame >= 18 && frame <= 19)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites3[(int)(2)];
+			DigitImage.texture = DigitSprites3[2];
 		}
-		if (frame >= (int)(19) && frame <= (int)(20))
+		if (frame >= 19 && frame <= 20)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites3[(int)(3)];
+			DigitImage.texture = DigitSprites3[3];
 		}
-		if (frame >= (int)(20) && frame <= (int)(21))
+		if (frame >= 20 && frame <= 21)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites3[(int)(4)];
+			DigitImage.texture = DigitSprites3[4];
 		}
-		if (frame >= (int)(21) && frame <= (int)(22))
+		if (frame >= 21 && frame <= 22)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites4[(int)(0)];
+			DigitImage.texture = DigitSprites4[0];
 		}
-		if (frame >= (int)(22) && frame <= (int)(23))
+		if (frame >= 22 && frame <= 23)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites4[(int)(1)];
+			DigitImage.texture = DigitSprites4[1];
 		}
-		if (frame >= (int)(23) && frame <= (int)(24))
+		if (frame >= 23 && frame <= 24)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites4[(int)(2)];
+			DigitImage.texture = DigitSprites4[2];
 		}
-		if (frame >= (int)(24) && frame <= (int)(25))
+		if (frame >= 24 && frame <= 25)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites4[(int)(3)];
+			DigitImage.texture = DigitSprites4[3];
 		}
-		if (frame >= (int)(25) && frame <= (int)(26))
+		if (frame >= 25 && frame <= 26)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites4[(int)(4)];
+			DigitImage.texture = DigitSprites4[4];
 		}
-		if (frame >= (int)(26) && frame <= (int)(27))
+		if (frame >= 26 && frame <= 27)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites5[(int)(0)];
+			DigitImage.texture = DigitSprites5[0];
 		}
-		if (frame >= (int)(27) && frame <= (int)(28))
+		if (frame >= 27 && frame <= 28)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites5[(int)(1)];
+			DigitImage.texture = DigitSprites5[1];
 		}
-		if (frame >= (int)(28) && frame <= (int)(29))
+		if (frame >= 28 && frame <= 29)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites5[(int)(2)];
+			DigitImage.texture = DigitSprites5[2];
 		}
-		if (frame >= (int)(29) && frame <= (int)(30))
+		if (frame >= 29 && frame <= 30)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites5[(int)(3)];
+			DigitImage.texture = DigitSprites5[3];
 		}
-		if (frame >= (int)(30) && frame <= (int)(31))
+		if (frame >= 30 && frame <= 31)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites5[(int)(4)];
+			DigitImage.texture = DigitSprites5[4];
 		}
-		if (frame >= (int)(31) && frame <= (int)(32))
+		if (frame >= 31 && frame <= 32)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites6[(int)(0)];
+			DigitImage.texture = DigitSprites6[0];
 		}
-		if (frame >= (int)(32) && frame <= (int)(33))
+		if (frame >= 32 && frame <= 33)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites6[(int)(1)];
+			DigitImage.texture = DigitSprites6[1];
 		}
-		if (frame >= (int)(33) && frame <= (int)(34))
+		if (frame >= 33 && frame <= 34)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites6[(int)(2)];
+			DigitImage.texture = DigitSprites6[2];
 		}
-		if (frame >= (int)(34) && frame <= (int)(35))
+		if (frame >= 34 && frame <= 35)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites6[(int)(3)];
+			DigitImage.texture = DigitSprites6[3];
 		}
-		if (frame >= (int)(35) && frame <= (int)(36))
+		if (frame >= 35 && frame <= 36)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites6[(int)(4)];
+			DigitImage.texture = DigitSprites6[4];
 		}
-		if (frame >= (int)(36) && frame <= (int)(37))
+		if (frame >= 36 && frame <= 37)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites7[(int)(0)];
+			DigitImage.texture = DigitSprites7[0];
 		}
-		if (frame >= (int)(37) && frame <= (int)(38))
+		if (frame >= 37 && frame <= 38)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites7[(int)(1)];
+			DigitImage.texture = DigitSprites7[1];
 		}
-		if (frame >= (int)(38) && frame <= (int)(39))
+		if (frame >= 38 && frame <= 39)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites7[(int)(2)];
+			DigitImage.texture = DigitSprites7[2];
 		}
-		if (frame >= (int)(39) && frame <= (int)(40))
+		if (frame >= 39 && frame <= 40)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites7[(int)(3)];
+			DigitImage.texture = DigitSprites7[3];
 		}
-		if (frame >= (int)(40) && frame <= (int)(41))
+		if (frame >= 40 && frame <= 41)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites7[(int)(4)];
+			DigitImage.texture = DigitSprites7[4];
 		}
-		if (frame >= (int)(41) && frame <= (int)(42))
+		if (frame >= 41 && frame <= 42)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites8[(int)(0)];
+			DigitImage.texture = DigitSprites8[0];
 		}
-		if (frame >= (int)(42) && frame <= (int)(43))
+		if (frame >= 42 && frame <= 43)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites8[(int)(1)];
+			DigitImage.texture = DigitSprites8[1];
 		}
-		if (frame >= (int)(43) && frame <= (int)(44))
+		if (frame >= 43 && frame <= 44)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites8[(int)(2)];
+			DigitImage.texture = DigitSprites8[2];
 		}
-		if (frame >= (int)(44) && frame <= (int)(45))
+		if (frame >= 44 && frame <= 45)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites8[(int)(3)];
+			DigitImage.texture = DigitSprites8[3];
 		}
-		if (frame >= (int)(45) && frame <= (int)(46))
+		if (frame >= 45 && frame <= 46)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites8[(int)(4)];
+			DigitImage.texture = DigitSprites8[4];
 		}
-		if (frame >= (int)(46) && frame <= (int)(47))
+		if (frame >= 46 && frame <= 47)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites9[(int)(0)];
+			DigitImage.texture = DigitSprites9[0];
 		}
-		if (frame >= (int)(47) && frame <= (int)(48))
+		if (frame >= 47 && frame <= 48)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites9[(int)(1)];
+			DigitImage.texture = DigitSprites9[1];
 		}
-		if (frame >= (int)(48) && frame <= (int)(49))
+		if (frame >= 48 && frame <= 49)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites9[(int)(2)];
+			DigitImage.texture = DigitSprites9[2];
 		}
-		if (frame >= (int)(49) && frame <= (int)(50))
+		if (frame >= 49 && frame <= 50)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites9[(int)(3)];
+			DigitImage.texture = DigitSprites9[3];
 		}
-		if (frame >= (int)(50) && frame <= (int)(51))
+		if (frame >= 50 && frame <= 51)
 		{
-			DigitImage.texture = (UnityEngine.Texture)DigitSprites9[(int)(4)];
+			DigitImage.texture = DigitSprites9[4];
 		}
 		// The remaining blocks set layout by total digit count and cover only cifirs 1 to 19. For
 		// any other count, the scale, the indicator position and both rastoanie values keep
@@ -779,8 +778,5 @@ public class Cifrip : UnityEngine.MonoBehaviour
 			rastoanie = (float)0.04f;
 			rastoanie2 = (float)0.06f;
 		}
-	}
-	public virtual void  Main()
-	{
 	}
 }
