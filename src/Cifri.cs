@@ -93,16 +93,15 @@ public class Cifri : MonoBehaviour
     /// </summary>
     public void Update()
     {
-        bool cd = true;
-        GameObject g = (GameObject) GameObject.Find("Main Camera");
-        Glob gb = (Glob) g.GetComponent(typeof(Glob));
-        money = gb.many;
-        GameObject g2 = (GameObject) GameObject.Find("IndicariorMoney");
-        Tablo gt = (Tablo) g2.GetComponent(typeof(Tablo));
-        cifirs = gt.cifirs;
+        GameObject mainCamera = GameObject.Find("Main Camera");
+        Glob glob = (Glob) mainCamera.GetComponent(typeof(Glob));
+        money = glob.many;
+        GameObject moneyIndicator = GameObject.Find("IndicariorMoney");
+        Tablo tablo = (Tablo) moneyIndicator.GetComponent(typeof(Tablo));
+        cifirs = tablo.cifirs;
         // When cifirs equals number, the next line turns activ off again. So the digit shows only
         // while cifirs is greater than number.
-        if (cifirs == number || cifirs >= number) activ = true;
+        if (cifirs >= number) activ = true;
         if (cifirs <= number) activ = false;
         if (activ) DigitImage.enabled = true;
         if (!activ) DigitImage.enabled = false;
@@ -292,7 +291,7 @@ public class Cifri : MonoBehaviour
 
         // frame advances by fps frames per second only while IsCycleDone is true. At fps 25, one
         // step takes 0.04 s, so a five-step roll takes about 0.2 s.
-        if (IsCycleDone == cd) frame += Time.deltaTime * fps;
+        if (IsCycleDone) frame += Time.deltaTime * fps;
         // Each digit d owns the frame window from 5d+1 up to 5d+6. For digit 1, that is 6 to 11.
         if (Cifra == 0)
         {
@@ -305,7 +304,7 @@ public class Cifri : MonoBehaviour
 
             // On the last step of the window the roll stops. frame then stays there until the
             // digit changes.
-            if (frame == 5 || frame >= 5) IsCycleDone = false;
+            if (frame >= 5) IsCycleDone = false;
         }
 
         if (Cifra == 1)
@@ -319,7 +318,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 10 || frame >= 10) IsCycleDone = false;
+            if (frame >= 10) IsCycleDone = false;
         }
 
         if (Cifra == 2)
@@ -330,7 +329,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 15 || frame >= 15) IsCycleDone = false;
+            if (frame >= 15) IsCycleDone = false;
         }
 
         if (Cifra == 3)
@@ -341,7 +340,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 20 || frame >= 20) IsCycleDone = false;
+            if (frame >= 20) IsCycleDone = false;
         }
 
         if (Cifra == 4)
@@ -352,7 +351,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 25 || frame >= 25) IsCycleDone = false;
+            if (frame >= 25) IsCycleDone = false;
         }
 
         if (Cifra == 5)
@@ -363,7 +362,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 30 || frame >= 30) IsCycleDone = false;
+            if (frame >= 30) IsCycleDone = false;
         }
 
         if (Cifra == 6)
@@ -374,7 +373,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 35 || frame >= 35) IsCycleDone = false;
+            if (frame >= 35) IsCycleDone = false;
         }
 
         if (Cifra == 7)
@@ -385,7 +384,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 40 || frame >= 40) IsCycleDone = false;
+            if (frame >= 40) IsCycleDone = false;
         }
 
         if (Cifra == 8)
@@ -396,7 +395,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 45 || frame >= 45) IsCycleDone = false;
+            if (frame >= 45) IsCycleDone = false;
         }
 
         if (Cifra == 9)
@@ -407,7 +406,7 @@ public class Cifri : MonoBehaviour
                 IsCycleDone = true;
             }
 
-            if (frame == 50 || frame >= 50) IsCycleDone = false;
+            if (frame >= 50) IsCycleDone = false;
         }
 
         // Maps frame to texture, with five frames per digit. Every DigitFrames array needs at
@@ -498,9 +497,9 @@ public class Cifri : MonoBehaviour
         }
         // The offsets are read from Cifrip on object "1" after they have been applied above. A new
         // value there takes effect on the next frame.
-        GameObject g3 = (GameObject) GameObject.Find("1");
-        Cifrip cp = (Cifrip) g3.GetComponent(typeof(Cifrip));
-        rastoanie = cp.rastoanie;
-        rastoanie2 = cp.rastoanie2;
+        GameObject referenceDigit = GameObject.Find("1");
+        Cifrip cifrip = (Cifrip) referenceDigit.GetComponent(typeof(Cifrip));
+        rastoanie = cifrip.rastoanie;
+        rastoanie2 = cifrip.rastoanie2;
     }
 }
