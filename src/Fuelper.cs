@@ -38,9 +38,7 @@ public class Fuelper : MonoBehaviour
 	public void Update ()
 	{
 		
-		bool YES=true;
-		
-		if (tdeneg.active==YES){
+		if (tdeneg.active){
 		
 		
 		// The text shows at most five characters. It is built before tdene is recomputed, so it
@@ -63,7 +61,7 @@ public class Fuelper : MonoBehaviour
 		}
 		
 		
-		if (ttopliva.active==YES)
+		if (ttopliva.active)
 		{
 		
 		

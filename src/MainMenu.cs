@@ -55,8 +55,7 @@ public class MainMenu : MonoBehaviour {
 	/// back to camera1.
 	/// </summary>
 	void OnGUI() {
-		bool isTrue=true;
-		if (OptionsGUI==isTrue)
+		if (OptionsGUI)
 		{
 		GUI.Label(new Rect(Screen.width/2-25, Screen.height/2-31, 150, 30), "QUALITY OPTIONS");
 		// The indices 6, 3 and 1 must exist in the project's quality levels list.

@@ -49,7 +49,6 @@ public class Nalog : MonoBehaviour
 	
 	GameObject levl = GameObject.Find("Main Camera");
 		Glob lvl = (Glob) levl.GetComponent(typeof(Glob));
-		bool zapi = true;
 		
 	if (timedo > 0)
 			timedo -= Time.deltaTime;
@@ -154,7 +153,7 @@ public class Nalog : MonoBehaviour
 			cnimet.text = string.Empty+Zapl[0]+Zapl[1]+Zapl[2]+Zapl[3]+Zapl[4]+Zapl[5]+Zaplkmb;
 		}
 	// для функций таймера.
-	if (zaplatil == zapi && otmaz == false)
+	if (zaplatil && otmaz == false)
 		{
 		lvl.many = lvl.many - moneysnim;
 			// Random.Range with int arguments excludes the maximum, so randomax itself is never

@@ -14,10 +14,9 @@ public GameObject menu4;
 	public virtual void Update ()
 	{
 		
-			bool yes = true;
 		// The shared button bar is shown while at least one of the four menus is open and hidden
 		// only when all four are closed.
-		if (menu1.active == yes || menu2.active == yes || menu3.active == yes || menu4.active == yes)
+		if (menu1.active || menu2.active || menu3.active || menu4.active)
 		ButonsNotv.active = true;
 		
 		if (menu1.active == false && menu2.active == false && menu3.active == false && menu4.active == false)

@@ -24,7 +24,6 @@ public class OnOffmenu : MonoBehaviour
     /// </summary>
     public void Update ()
 	{
-		bool isTrue=true;
 		OnOffmenu firstIcon;
 		 firstIcon = ((GUITexture) icons[0]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
 		OnOffmenu secondIcon;
@@ -34,7 +33,7 @@ public class OnOffmenu : MonoBehaviour
         // After the 0.1 s lockout set on click, all three icons are re-enabled and their act flags
         // cleared, so only one panel toggles per click.
         if (!(timer<= 0)) timer -= Time.deltaTime;
-            if (!(timer > 0)&&(IsPending==isTrue))
+            if (!(timer > 0)&&(IsPending))
             {
                 firstIcon.activse = true;
                 secondIcon.activse = true;

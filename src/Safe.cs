@@ -13,7 +13,6 @@ public virtual void Start ()
 
 public virtual void Update ()
 {
-	bool zapx = true;
 	GameObject level = GameObject.Find("Main Camera");
 		Glob lvl = (Glob) level.GetComponent(typeof(Glob));
 	
@@ -31,7 +30,7 @@ public virtual void Update ()
 	
 	// The safe's animation is turned off while tapping is fast (4 or more taps per second) or
 	// while Menuhi is open.
-	if (slit.TouchSpeed >= 4 || Menuhi.active == zapx) // Костыли!
+	if (slit.TouchSpeed >= 4 || Menuhi.active) // Костыли!
 			anim.SetBool("SafeVkl",false);
 	
 			if  (slit.TouchSpeed < 4 && Menuhi.active == false)
