@@ -9,7 +9,6 @@ public class Glob : MonoBehaviour
 	public GUITexture VolumeTexture;
 	public Texture[] VolumeTexturs;
 	public int Almazs;
-	public object UnusedPayload;
 	public Glob ()
 	{
 		many=1;
