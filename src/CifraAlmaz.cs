@@ -15,8 +15,7 @@ public class CifraAlmaz : MonoBehaviour
 	public void Update ()
 	{
 		GameObject gl = GameObject.Find("Main Camera");
-			Glob glo=null;
-		glo =(Glob) gl.GetComponent(typeof(Glob));
+		Glob glo =(Glob) gl.GetComponent(typeof(Glob));
 			
 		Almaz=glo.Almazs;
 		

@@ -22,9 +22,7 @@ public class FuelControlButton : MonoBehaviour
 	public void Update ()
 	{
 		GameObject gl = GameObject.Find("Main Camera");
-			Fuelper fu=null;
-		
-		fu =(Fuelper) gl.GetComponent(typeof(Fuelper));
+		Fuelper fu =(Fuelper) gl.GetComponent(typeof(Fuelper));
 		
 		Animator anim=(Animator) FuelButtonObject.GetComponent("Animator");
 		
@@ -77,9 +75,7 @@ public class FuelControlButton : MonoBehaviour
 	{
 		klac=false;
 		GameObject gl = GameObject.Find("Main Camera");
-			Fuelper fu=null;
-		
-		fu =(Fuelper) gl.GetComponent(typeof(Fuelper));
+		Fuelper fu =(Fuelper) gl.GetComponent(typeof(Fuelper));
 		
 		Animator anim=(Animator) FuelButtonObject.GetComponent("Animator");
 		if (BUY)

@@ -84,15 +84,10 @@ public class Fuelper : MonoBehaviour
 	
 	
 		GameObject gl = GameObject.Find("Main Camera");
-			Glob glo=null;
-		
-		glo =(Glob) gl.GetComponent(typeof(Glob));
+		Glob glo =(Glob) gl.GetComponent(typeof(Glob));
 		
 		GameObject go = GameObject.Find("Topliva");
-			Topliva top=null;
-		
-		
-		top =(Topliva) go.GetComponent(typeof(Topliva));
+		Topliva top =(Topliva) go.GetComponent(typeof(Topliva));
 		
 		
 	// For example, with 2000 money, prosent 0.5 and cena 400, the player pays 1000 and gets 1000 *

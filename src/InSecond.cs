@@ -18,8 +18,7 @@ public class InSecond : MonoBehaviour
 		timer-=Time.deltaTime;
 		
 		GameObject sl = GameObject.Find("Slitok");
-			Slitok sli=null;
-		sli =(Slitok) sl.GetComponent(typeof(Slitok));	
+		Slitok sli =(Slitok) sl.GetComponent(typeof(Slitok));	
 		InSeconTouch=(int)sli.MoneyinSecond;
 		
 		// Shows at most five characters of Text, so 1.234567 appears as 1.234. The label is built
@@ -32,12 +31,10 @@ public class InSecond : MonoBehaviour
 		
 		
 		GameObject go = GameObject.Find("Topliva");
-			Topliva top=null;
-		top =(Topliva) go.GetComponent(typeof(Topliva));
+		Topliva top =(Topliva) go.GetComponent(typeof(Topliva));
 		
 		GameObject gl = GameObject.Find("Main Camera");
-			Glob glo=null;
-		glo =(Glob) gl.GetComponent(typeof(Glob));
+		Glob glo =(Glob) gl.GetComponent(typeof(Glob));
 		
 		
 		// InSeconTeh counts only while there is fuel left.
@@ -69,8 +66,7 @@ public class InSecond : MonoBehaviour
 	{
 		
 		GameObject gl = GameObject.Find("Main Camera");
-			Glob glo=null;
-		glo =(Glob) gl.GetComponent(typeof(Glob));
+		Glob glo =(Glob) gl.GetComponent(typeof(Glob));
 		
 		// These keys are written by Topliva and Glob on earlier runs. long.Parse throws on text
 		// that is not a number.

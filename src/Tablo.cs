@@ -9,8 +9,7 @@ public class Tablo : MonoBehaviour
 	public void Update ()
 	{
 		GameObject gl = GameObject.Find("Main Camera");
-			Glob glo=null;
-		glo =(Glob) gl.GetComponent(typeof(Glob));
+		Glob glo =(Glob) gl.GetComponent(typeof(Glob));
 		
 		cifirs=glo.many.ToString().Length;
 	}

@@ -216,8 +216,7 @@ public virtual void Update ()
 			
 			///// Перемещение Долларов по тексту:
 						
-						string touchkmb = null;
-						touchkmb = touchmsk.ToString();
+						string touchkmb = touchmsk.ToString();
 			
 			
 			

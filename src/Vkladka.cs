@@ -209,8 +209,7 @@ public class Vkladka : MonoBehaviour
 	{
 
         timerput = 0.15f;
-        Ogranichitel limiter;
-        limiter=(Ogranichitel) MovedObject.GetComponent(typeof(Ogranichitel));
+        Ogranichitel limiter=(Ogranichitel) MovedObject.GetComponent(typeof(Ogranichitel));
 
         Mouse1=Input.mousePosition.y/Screen.height*1000;
         Mouse2=Input.mousePosition.y/Screen.height*1000;
@@ -226,15 +225,11 @@ public class Vkladka : MonoBehaviour
             limiter.MouseRiznica = 0;
         }
         if (!(Input.mousePosition.y/Screen.height*1000<588))  puting = false;
-
-        GameObject inSecondObject=GameObject.Find("In Second");
-        InSecond inSecond=(InSecond)inSecondObject.GetComponent(typeof(InSecond));
 	}
 
 	public void  OnMouseUp ()
 	{
-        Ogranichitel limiter;
-        limiter = (Ogranichitel)MovedObject.GetComponent(typeof(Ogranichitel));
+        Ogranichitel limiter = (Ogranichitel)MovedObject.GetComponent(typeof(Ogranichitel));
 
         Animator anim=(Animator)GetComponent("Animator");
         GameObject bughtObject =GameObject.Find("Bught");
