@@ -31,7 +31,7 @@ public class Fuelper : MonoBehaviour
 		cena=PlayerPrefs.GetInt("Cenatopliva");}
 		// The price timer keeps counting while the game is closed, using the offline seconds. The
 		// key "Raznicarime" must match the one saved below.
-		ElapsedSeconds=(int)(System.DateTime.Now.Ticks/10000000-long.Parse(PlayerPrefs.GetString("Time")));
+		ElapsedSeconds=(int)(System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond-long.Parse(PlayerPrefs.GetString("Time")));
 		Raznicatime=PlayerPrefs.GetInt("Raznicarime") -ElapsedSeconds;
 	}
 	

@@ -74,10 +74,10 @@ public class InSecond : MonoBehaviour
 		long leasst=long.Parse(PlayerPrefs.GetString("RashodTopliva"));
 		long timest=long.Parse(PlayerPrefs.GetString("Time"));
 		
-		Debug.Log(((long)System.DateTime.Now.Ticks/10000000)-timest);
+		Debug.Log((System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-timest);
 		Debug.Log(PlayerPrefs.GetString("Many"));
 		// DateTime ticks are 100 ns, so dividing by 10,000,000 gives whole seconds.
-		long difrt=((long)System.DateTime.Now.Ticks/10000000)-timest;
+		long difrt=(System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-timest;
 		long monyoffline=long.Parse(PlayerPrefs.GetString("Many"));
 		long inscond=long.Parse(PlayerPrefs.GetString("InSeconTeh"));
 		

@@ -34,7 +34,7 @@ public class Nalog : MonoBehaviour
 				// whole seconds elapsed since that stored value (Ticks are 100 ns, so Ticks /
 				// 10,000,000 gives seconds).
 				long a = long.Parse(PlayerPrefs.GetString("Time"));
-				long curTime = System.DateTime.Now.Ticks  / 10000000 - a ;
+				long curTime = System.DateTime.Now.Ticks / System.TimeSpan.TicksPerSecond - a ;
 				
 				// The remaining cooldown is the saved value minus the time spent away, clamped at
 				// 0, so a countdown of 300 with 120 s away resumes at 180.

@@ -40,7 +40,7 @@ public class Topliva : MonoBehaviour
 		// Clamps the value so a burn larger than what is left stops at zero.
 		if (Toplivo<=0){Toplivo=0;}
 		
-		Data=((long)System.DateTime.Now.Ticks/10000000);
+		Data=(System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond);
 		
 		// The text is built from the values of the previous frame.
 		Top.text=Text1+" "+Text2;
@@ -73,7 +73,7 @@ public class Topliva : MonoBehaviour
 		long leasst=long.Parse(PlayerPrefs.GetString("RashodTopliva"));
 		long timest=long.Parse(PlayerPrefs.GetString("Time"));
 		
-		long difrt=(((long)System.DateTime.Now.Ticks/10000000)-timest);
+		long difrt=((System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-timest);
 		// For example, 1000 fuel burning 1 per second for 300 seconds leaves 700.
 		if (cifrast>(leasst*difrt)){Toplivo=cifrast-(leasst*difrt);RashodTopliva=leasst;}
 		if (cifrast<=(leasst*difrt)){Toplivo=0;RashodTopliva=leasst;}

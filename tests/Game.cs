@@ -27,7 +27,7 @@ public static class Game
 	public static void Saved (long secondsAgo, long fuel, long burn, long many, long income)
 	{
 		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetString("Time", (System.DateTime.Now.Ticks / 10000000 - secondsAgo).ToString());
+		PlayerPrefs.SetString("Time", (System.DateTime.Now.Ticks / System.TimeSpan.TicksPerSecond - secondsAgo).ToString());
 		PlayerPrefs.SetString("Toplivo", fuel.ToString());
 		PlayerPrefs.SetString("RashodTopliva", burn.ToString());
 		PlayerPrefs.SetString("Many", many.ToString());

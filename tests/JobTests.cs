@@ -140,7 +140,7 @@ public class JobTests
 		Assert.Equal("2 K", topliva.Top.text);
 		Assert.Equal("1250", topliva.notifikat.text);
 		Assert.Equal("2", PlayerPrefs.GetString("RashodTopliva"));
-		Assert.Equal(System.DateTime.Now.Ticks / 10000000, long.Parse(PlayerPrefs.GetString("Time")), 1d);
+		Assert.Equal(System.DateTime.Now.Ticks / System.TimeSpan.TicksPerSecond, long.Parse(PlayerPrefs.GetString("Time")), 1d);
 
 		topliva.Toplivo = 3;
 		topliva.RashodTopliva = 5;
