@@ -24,12 +24,9 @@ public class OnOffmenu : MonoBehaviour
     /// </summary>
     public void Update ()
 	{
-		OnOffmenu firstIcon;
-		 firstIcon = ((GUITexture) icons[0]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
-		OnOffmenu secondIcon;
-		secondIcon = ((GUITexture) icons[1]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
-		OnOffmenu thirdIcon;
-		thirdIcon = ((GUITexture) icons[2]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
+		OnOffmenu firstIcon = icons[0].GetComponent(typeof(OnOffmenu)) as OnOffmenu;
+		OnOffmenu secondIcon = icons[1].GetComponent(typeof(OnOffmenu)) as OnOffmenu;
+		OnOffmenu thirdIcon = icons[2].GetComponent(typeof(OnOffmenu)) as OnOffmenu;
         // After the 0.1 s lockout set on click, all three icons are re-enabled and their act flags
         // cleared, so only one panel toggles per click.
         if (!(timer<= 0)) timer -= Time.deltaTime;
@@ -60,12 +57,9 @@ public class OnOffmenu : MonoBehaviour
 	public void OnMouseDown ()
 	{
 
-		OnOffmenu firstIcon;
-		firstIcon=((GUITexture)icons[0]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
-		OnOffmenu secondIcon;
-		secondIcon = ((GUITexture) icons[1]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
-		OnOffmenu thirdIcon;
-		thirdIcon = ((GUITexture) icons[2]).GetComponent(typeof(OnOffmenu)) as OnOffmenu;
+		OnOffmenu firstIcon = icons[0].GetComponent(typeof(OnOffmenu)) as OnOffmenu;
+		OnOffmenu secondIcon = icons[1].GetComponent(typeof(OnOffmenu)) as OnOffmenu;
+		OnOffmenu thirdIcon = icons[2].GetComponent(typeof(OnOffmenu)) as OnOffmenu;
 
         if (!(timer <= 0)) timer -= Time.deltaTime;
 

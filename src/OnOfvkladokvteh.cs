@@ -71,12 +71,9 @@ public class OnOfvkladokvteh : MonoBehaviour
         public void OnMouseDown ()
         {
         ActivePanel.active = true;
-       OnOfvkladokvteh una;
-        una = ((GUITexture)icons[0]).GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
-        OnOfvkladokvteh dve;
-        dve = ((GUITexture)icons[1]).GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
-        OnOfvkladokvteh troe;
-        troe = ((GUITexture) icons[2]).GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
+        OnOfvkladokvteh una = icons[0].GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
+        OnOfvkladokvteh dve = icons[1].GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
+        OnOfvkladokvteh troe = icons[2].GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
 
         una.activ=false;
         dve.activ=false;
@@ -107,12 +104,9 @@ public class OnOfvkladokvteh : MonoBehaviour
         {
 
             ActivePanel.active = true;
-            OnOfvkladokvteh una;
-            una = ((GUITexture)icons[0]).GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
-            OnOfvkladokvteh dve;
-            dve = ((GUITexture)icons[1]).GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
-            OnOfvkladokvteh troe;
-            troe = ((GUITexture)icons[2]).GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
+            OnOfvkladokvteh una = icons[0].GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
+            OnOfvkladokvteh dve = icons[1].GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
+            OnOfvkladokvteh troe = icons[2].GetComponent(typeof(OnOfvkladokvteh)) as OnOfvkladokvteh;
 
             una.activ = false;
             dve.activ = false;
