@@ -12,15 +12,15 @@ public class Bught : MonoBehaviour
 		ButtonTexture.texture= DonateTexture;
 		if (!Donate)
 		ButtonTexture.texture= NoDonateTexture;	
-		Animator c = (Animator) GetComponent("Animator");
+		Animator anim = (Animator) GetComponent("Animator");
 		// At exactly zero both branches run, and ON ends up false.
 		if (timer>=0)
 		{
 			timer-=Time.deltaTime;
-			c.SetBool("ON",true);
+			anim.SetBool("ON",true);
 		}
 		if (timer<=0){
-			c.SetBool("ON",false);
+			anim.SetBool("ON",false);
 		}
 	}
 }

@@ -17,20 +17,20 @@ public bool Texturon;
 public float volume;	
 public virtual void OnMouseDown ()
 	{		
-		GameObject monee = GameObject.Find("Main Camera");
-		Glob money = (Glob) monee.GetComponent(typeof(Glob));
+		GameObject cameraObject = GameObject.Find("Main Camera");
+		Glob glob = (Glob) cameraObject.GetComponent(typeof(Glob));
 		
-		GameObject kakbist = GameObject.Find("Slitok");
-		Slitok how = (Slitok) kakbist.GetComponent(typeof(Slitok));
+		GameObject slitokObject = GameObject.Find("Slitok");
+		Slitok slitok = (Slitok) slitokObject.GetComponent(typeof(Slitok));
 		
 		// Each press adds the per-tap income and counts one tap toward the next TouchSpeed
 		// reading.
-		money.many = money.many + how.MoneyinTouch;
+		glob.many = glob.many + slitok.MoneyinTouch;
 		 anim = (Animator)GetComponent("Animator"); // т.е. привязка компонента Animator к объекту GameObject в переменную anim
 		// Picks 1, 2 or 3, since the upper bound of the int Range is excluded; Texturon set to
 		// true overrides the choice with Texture4.
 		Textu= Random.Range(1,4);
-		how.Touchev += 1;
+		slitok.Touchev += 1;
 		
 		anim.SetBool("Anim",true);
 		this.audio.PlayOneShot(zvuk, volume);

@@ -33,8 +33,8 @@ public class Nalog : MonoBehaviour
 				// The saved "Time" string must parse as a long, otherwise Start throws; curTime is
 				// whole seconds elapsed since that stored value (Ticks are 100 ns, so Ticks /
 				// 10,000,000 gives seconds).
-				long a = long.Parse(PlayerPrefs.GetString("Time"));
-				long curTime = System.DateTime.Now.Ticks / System.TimeSpan.TicksPerSecond - a ;
+				long savedTime = long.Parse(PlayerPrefs.GetString("Time"));
+				long curTime = System.DateTime.Now.Ticks / System.TimeSpan.TicksPerSecond - savedTime;
 				
 				// The remaining cooldown is the saved value minus the time spent away, clamped at
 				// 0, so a countdown of 300 with 120 s away resumes at 180.
@@ -47,15 +47,15 @@ public class Nalog : MonoBehaviour
 	public virtual void Update ()
 	{
 	
-	GameObject levl = GameObject.Find("Main Camera");
-		Glob lvl = (Glob) levl.GetComponent(typeof(Glob));
+	GameObject cameraObject = GameObject.Find("Main Camera");
+		Glob glob = (Glob) cameraObject.GetComponent(typeof(Glob));
 		
 	if (timedo > 0)
 			timedo -= Time.deltaTime;
 		
-		// lvl.many / 100 is integer division when many is a long, so the tax is prosents percent
+		// glob.many / 100 is integer division when many is a long, so the tax is prosents percent
 		// of whole hundreds: a balance of 12,345 at 5 percent gives 123 * 5 = 615.
-		moneysnim = (long)(Mathf.Round(lvl.many / 100) * prosents);
+		moneysnim = (long)(Mathf.Round(glob.many / 100) * prosents);
 		
 		// The countdown and the percent are written every frame so that Start can restore them on
 		// the next launch.
@@ -155,7 +155,7 @@ public class Nalog : MonoBehaviour
 	// для функций таймера.
 	if (zaplatil && otmaz == false)
 		{
-		lvl.many = lvl.many - moneysnim;
+		glob.many = glob.many - moneysnim;
 			// Random.Range with int arguments excludes the maximum, so randomax itself is never
 			// drawn.
 			timedo = Random.Range(randomin ,randomax);

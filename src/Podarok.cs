@@ -47,8 +47,8 @@ public virtual void Update ()
 			
 			PlayerPrefs.SetInt("PodarokId",PodarokID);
 	
-		GameObject levl = GameObject.Find("Main Camera");
-		Glob lvl = (Glob) levl.GetComponent(typeof(Glob));
+		GameObject cameraObject = GameObject.Find("Main Camera");
+		Glob glob = (Glob) cameraObject.GetComponent(typeof(Glob));
 	
 if (Activ == true)
 	{Polychill.active = true;
@@ -69,17 +69,17 @@ if (Activ == false)
 	
 	
 // The panel is shown only while the current money is at least the goal of the current gift.
-if (lvl.many >= Nugnomoney)
+if (glob.many >= Nugnomoney)
 	Activ = true;
 	
-	if (lvl.many < Nugnomoney)
+	if (glob.many < Nugnomoney)
 		Activ = false;
 		
 	// Claiming adds the gems and moves on to the next gift; the table below then loads the new
 	// goal in the same frame.
 	if (Zakr == true){
 		Zakr = false;
-		lvl.Almazs += Poluchil;
+		glob.Almazs += Poluchil;
 		PodarokID++;}
 		
 		Polychill.text=Poluchil.ToString();

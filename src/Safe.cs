@@ -13,11 +13,11 @@ public virtual void Start ()
 
 public virtual void Update ()
 {
-	GameObject level = GameObject.Find("Main Camera");
-		Glob lvl = (Glob) level.GetComponent(typeof(Glob));
+	GameObject cameraObject = GameObject.Find("Main Camera");
+		Glob glob = (Glob) cameraObject.GetComponent(typeof(Glob));
 	
-	GameObject slitoks = GameObject.Find("Slitok");
-		Slitok slit = (Slitok) slitoks.GetComponent(typeof(Slitok));
+	GameObject slitokObject = GameObject.Find("Slitok");
+		Slitok slitok = (Slitok) slitokObject.GetComponent(typeof(Slitok));
 	
 		Animator anim = (Animator)Sofe.GetComponent("Animator");
 	
@@ -30,18 +30,18 @@ public virtual void Update ()
 	
 	// The safe's animation is turned off while tapping is fast (4 or more taps per second) or
 	// while Menuhi is open.
-	if (slit.TouchSpeed >= 4 || Menuhi.active) // Костыли!
+	if (slitok.TouchSpeed >= 4 || Menuhi.active) // Костыли!
 			anim.SetBool("SafeVkl",false);
 	
-			if  (slit.TouchSpeed < 4 && Menuhi.active == false)
+			if  (slitok.TouchSpeed < 4 && Menuhi.active == false)
 				anim.SetBool("SafeVkl",true);
 	
 	
 	// Each frame that money reaches 999,999,999,999,999,999, one unit of that amount moves into
 	// the safe, so a larger balance empties over several frames.
-	if  (lvl.many >= 999999999999999999) // Заполнение количеством.
+	if  (glob.many >= 999999999999999999) // Заполнение количеством.
 			{
-				lvl.many -= 999999999999999999;
+				glob.many -= 999999999999999999;
 				 Scolko ++;
 			}
 	

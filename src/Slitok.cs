@@ -79,9 +79,9 @@ public virtual void Update ()
 		colorb = 0.81f- (TouchSpeed /12) ;
 		colorr = 0+(TouchSpeed /14);
 		
-		Color kakdela = Intexs.color;
-		kakdela.g = (obj.color.b / 1.5f);
-		Intexs.color=kakdela;
+		Color textColor = Intexs.color;
+		textColor.g = (obj.color.b / 1.5f);
+		Intexs.color=textColor;
 		
 		// Each channel moves 0.005 per frame toward its target, so the colour changes over frames
 		// instead of jumping.

@@ -16,10 +16,10 @@ public virtual void Update ()
 {
 	// Each TouchDigits instance draws one glyph, picked by number: 1 to 3 are the units, tens and
 	// hundreds digits, 4 and 5 are the unit-letter slots.
-	GameObject moneyin = GameObject.Find("Slitok");
-		Slitok how = (Slitok) moneyin.GetComponent(typeof(Slitok));
+	GameObject slitokObject = GameObject.Find("Slitok");
+		Slitok slitok = (Slitok) slitokObject.GetComponent(typeof(Slitok));
 		
-		touchm = how.MoneyinTouch;
+		touchm = slitok.MoneyinTouch;
 	
 	////// Отображения данных:
 	
