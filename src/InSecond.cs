@@ -70,22 +70,22 @@ public class InSecond : MonoBehaviour
 		
 		// These keys are written by Topliva and Glob on earlier runs. long.Parse throws on text
 		// that is not a number.
-		long cifrast=long.Parse(PlayerPrefs.GetString("Toplivo"));
-		long leasst=long.Parse(PlayerPrefs.GetString("RashodTopliva"));
-		long timest=long.Parse(PlayerPrefs.GetString("Time"));
+		long savedFuel=long.Parse(PlayerPrefs.GetString("Toplivo"));
+		long savedBurn=long.Parse(PlayerPrefs.GetString("RashodTopliva"));
+		long savedTime=long.Parse(PlayerPrefs.GetString("Time"));
 		
-		Debug.Log((System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-timest);
+		Debug.Log((System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-savedTime);
 		Debug.Log(PlayerPrefs.GetString("Many"));
 		// DateTime ticks are 100 ns, so dividing by 10,000,000 gives whole seconds.
-		long difrt=(System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-timest;
+		long secondsAway=(System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-savedTime;
 		long monyoffline=long.Parse(PlayerPrefs.GetString("Many"));
 		long inscond=long.Parse(PlayerPrefs.GetString("InSeconTeh"));
 		
 		// If the fuel ran out while away, income counts only for the seconds it lasted. For
 		// example, 500 fuel at 2 per second gives 250 seconds. If fuel equals burn times elapsed,
 		// both formulas give the same money, so the first branch takes it.
-		if (cifrast<= (leasst * difrt)){glo.many=monyoffline+(inscond*(cifrast/leasst));InSeconTeh=inscond;}
-		if (cifrast>(leasst*difrt)){glo.many=monyoffline+(inscond*(difrt));InSeconTeh=inscond;}
+		if (savedFuel<= (savedBurn * secondsAway)){glo.many=monyoffline+(inscond*(savedFuel/savedBurn));InSeconTeh=inscond;}
+		if (savedFuel>(savedBurn*secondsAway)){glo.many=monyoffline+(inscond*(secondsAway));InSeconTeh=inscond;}
 	
 	}
 }

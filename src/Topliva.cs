@@ -69,13 +69,13 @@ public class Topliva : MonoBehaviour
 	{
 		//offline progres 
 		
-		long cifrast=long.Parse(PlayerPrefs.GetString("Toplivo"));
-		long leasst=long.Parse(PlayerPrefs.GetString("RashodTopliva"));
-		long timest=long.Parse(PlayerPrefs.GetString("Time"));
+		long savedFuel=long.Parse(PlayerPrefs.GetString("Toplivo"));
+		long savedBurn=long.Parse(PlayerPrefs.GetString("RashodTopliva"));
+		long savedTime=long.Parse(PlayerPrefs.GetString("Time"));
 		
-		long difrt=((System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-timest);
+		long secondsAway=((System.DateTime.Now.Ticks/System.TimeSpan.TicksPerSecond)-savedTime);
 		// For example, 1000 fuel burning 1 per second for 300 seconds leaves 700.
-		if (cifrast>(leasst*difrt)){Toplivo=cifrast-(leasst*difrt);RashodTopliva=leasst;}
-		if (cifrast<=(leasst*difrt)){Toplivo=0;RashodTopliva=leasst;}
+		if (savedFuel>(savedBurn*secondsAway)){Toplivo=savedFuel-(savedBurn*secondsAway);RashodTopliva=savedBurn;}
+		if (savedFuel<=(savedBurn*secondsAway)){Toplivo=0;RashodTopliva=savedBurn;}
 	}
 }
